@@ -400,7 +400,7 @@ namespace DataEditor
 
             // Effect fields are written only for weapons and armor. For any other type,
             // EffectType, TriggerChance and EffectArg keep the values they already had.
-            if (item_list[index].Type == (int)Global.ItemTypes.Weapon || item_list[index].Type == (int)Global.ItemTypes.Armor)
+            if (item_list[index].Type == (int)Global.ITEM_TYPE.WEAPON || item_list[index].Type == (int)Global.ITEM_TYPE.ARMOR)
             {
                 if (((ComboBox)form.FindControl("cboItemEffect")).SelectedIndex > -1)
                 {
@@ -500,9 +500,9 @@ namespace DataEditor
             
             // The damage type combo is set only for weapons, armor and scrolls. Other types show
             // no selection whatever value Stat[5] holds.
-            if (item_list[index].Type == (int)Global.ItemTypes.Weapon ||
-                item_list[index].Type == (int)Global.ItemTypes.Armor || 
-                item_list[index].Type == (int)Global.ItemTypes.Scroll)
+            if (item_list[index].Type == (int)Global.ITEM_TYPE.WEAPON ||
+                item_list[index].Type == (int)Global.ITEM_TYPE.ARMOR || 
+                item_list[index].Type == (int)Global.ITEM_TYPE.SCROLL)
             {
                 ((ComboBox)form.FindControl("cboItemDamageType")).SelectedIndex = item_list[index].Stat[5];
             }
@@ -550,8 +550,8 @@ namespace DataEditor
 
             // The effect list is cleared and refilled with 23 names before the stored EffectType
             // is selected. The stored value must therefore be from -1 to 22.
-            if (item_list[index].Type == (int)Global.ItemTypes.Weapon ||
-                item_list[index].Type == (int)Global.ItemTypes.Armor)
+            if (item_list[index].Type == (int)Global.ITEM_TYPE.WEAPON ||
+                item_list[index].Type == (int)Global.ITEM_TYPE.ARMOR)
             {
                 for (int i = 0; i < 23; i++)
 			    {

@@ -333,37 +333,37 @@ namespace DataEditor {
 			// combo box's item range or setting SelectedIndex throws.
 			cboCreatureAI.SelectedIndex = creature_list[listBox.SelectedIndex].AIType;
 			cboCreaturesRace.SelectedIndex = creature_list[listBox.SelectedIndex].Race;
-			// Each stat text box reads the StatMax slot given by its Descension.Stat value, not by
+			// Each stat text box reads the StatMax slot given by its Global.STAT value, not by
 			// its position on the form.
-			txtCreatureVR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.VisionRange].ToString();
-			txtCreatureHP.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.MaxHitPoints].ToString();
-			txtCreatureEn.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.MaxEnergy].ToString();
-			txtCreatureAtt.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.Attack].ToString();
-			txtCreatureAS.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.AttackSpeed].ToString();
-			txtCreatureMinDmg.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.MinimumDamage].ToString();
-			txtCreatureMaxDmg.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.MaximumDamage].ToString();
-			txtCreatureDef.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.Defense].ToString();
-			txtCreatureDR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.DamageReduction].ToString();
-			txtCreatureDdg.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.Dodge].ToString();
-			txtCreatureBlk.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.Block].ToString();
-			txtCreatureMR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.MagicResistance].ToString();
-			txtCreatureFR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.FireResistance].ToString();
-			txtCreatureLR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.LightningResistance].ToString();
-			txtCreatureCR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.ColdResistance].ToString();
-			txtCreatureAR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.AcidResistance].ToString();
-			txtCreaturePR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.PoisonResistance].ToString();
-			txtCreatureUR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.UndeadResistance].ToString();
-			txtCreatureHR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.HolyResistance].ToString();
-			txtCreatureMD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.MagicDamage].ToString();
-			txtCreatureFD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.FireDamage].ToString();
-			txtCreatureLD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.LightningDamage].ToString();
-			txtCreatureCD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.ColdDamage].ToString();
-			txtCreatureAD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.AcidDamage].ToString();
-			txtCreaturePD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.PoisonDamage].ToString();
-			txtCreatureUD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.UndeadDamage].ToString();
-			txtCreatureHD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.HolyDamage].ToString();
-			txtCreatureHPR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.HitPointRegeneration].ToString();
-			txtCreatureEnR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Stat.EnergyRegeneration].ToString();
+			txtCreatureVR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.VR].ToString();
+			txtCreatureHP.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.HP].ToString();
+			txtCreatureEn.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.EN].ToString();
+			txtCreatureAtt.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.ATT].ToString();
+			txtCreatureAS.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.AS].ToString();
+			txtCreatureMinDmg.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.MIN_DMG].ToString();
+			txtCreatureMaxDmg.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.MAX_DMG].ToString();
+			txtCreatureDef.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.DEF].ToString();
+			txtCreatureDR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.DR].ToString();
+			txtCreatureDdg.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.DDG].ToString();
+			txtCreatureBlk.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.BLK].ToString();
+			txtCreatureMR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.MR].ToString();
+			txtCreatureFR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.FR].ToString();
+			txtCreatureLR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.LR].ToString();
+			txtCreatureCR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.CR].ToString();
+			txtCreatureAR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.AR].ToString();
+			txtCreaturePR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.PR].ToString();
+			txtCreatureUR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.UR].ToString();
+			txtCreatureHR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.HR].ToString();
+			txtCreatureMD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.MD].ToString();
+			txtCreatureFD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.FD].ToString();
+			txtCreatureLD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.LD].ToString();
+			txtCreatureCD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.CD].ToString();
+			txtCreatureAD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.AD].ToString();
+			txtCreaturePD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.PD].ToString();
+			txtCreatureUD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.UD].ToString();
+			txtCreatureHD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.HD].ToString();
+			txtCreatureHPR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.HPR].ToString();
+			txtCreatureEnR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.ENR].ToString();
 			
 			if(creature_list[listBox.SelectedIndex].CanFly != false)
 				chkCreaturesCanFly.Checked = true;

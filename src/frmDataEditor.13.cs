@@ -9,12 +9,6 @@ namespace DataEditor
 	public partial class frmDataEditor : Form
 	{
         /// <summary>
-        /// Races in the order shown by listBox. An index into listBox is used directly as an index
-        /// here, so the two must stay in step.
-        /// </summary>
-        public List<Descension.Race> race_list;
-
-        /// <summary>
         /// Copies the race selected in listBox into every field of the race tab.
         /// listBox.SelectedIndex must be a valid index into race_list. When nothing is selected it
         /// is -1, and the first lookup throws ArgumentOutOfRangeException.

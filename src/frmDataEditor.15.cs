@@ -384,7 +384,7 @@ namespace DataEditor
             // skipped.
             for(int i = 0; i < 500; i++)
             {
-                if (item_editor.item_list[i].Name != Global.EMPTY_STRING && item_editor.item_list[i].Type == (int)ItemType.RuneComponent)
+                if (item_editor.item_list[i].Name != Global.EMPTY_STRING && item_editor.item_list[i].Type == (int)Global.ITEM_TYPE.RUNE_COMPONENT)
                     selectable_components.Add(i);
             }
 

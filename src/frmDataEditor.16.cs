@@ -221,7 +221,7 @@ namespace DataEditor
                 cboRecipeCategory.Items.Add((Global.CRAFTING_CATEGORIES)i);
 
             for (i = 0; i < 39; i++)
-                cboRecipeSkill.Items.Add((Global.SKILLS)i);
+                cboRecipeSkill.Items.Add((Global.SKILL)i);
 
             cboRecipeCategory.SelectedIndex = 0;
         }

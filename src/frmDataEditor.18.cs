@@ -70,7 +70,7 @@ namespace DataEditor
 				{
 					// Creature slots whose Name is "empty" are skipped, so a creature's position
 					// in this combo is not its index in creature_list once any slot is skipped.
-					if (((Entity)creature_list[i]).Name != "empty") cboSpellEffect1Arg1.Items.Add(((Entity)creature_list[i]).Name);
+					if (creature_list[i].Name != "empty") cboSpellEffect1Arg1.Items.Add(creature_list[i].Name);
 				}
 			}
 			else if (cboSpellEffect1Type.SelectedIndex == 4) //AURA
@@ -244,7 +244,7 @@ namespace DataEditor
 			{
 				for (i = 0; i <= Global.CREATURE_LIST_SIZE - 1; i++)
 				{
-					if (((Entity)creature_list[i]).Name != "empty") cboSpellEffect2Arg1.Items.Add(((Entity)creature_list[i]).Name);
+					if (creature_list[i].Name != "empty") cboSpellEffect2Arg1.Items.Add(creature_list[i].Name);
 				}
 			}
 			else if (cboSpellEffect2Type.SelectedIndex == 4) //AURA
@@ -399,7 +399,7 @@ namespace DataEditor
 			{
 				for (i = 0; i <= Global.CREATURE_LIST_SIZE - 1; i++)
 				{
-					if (((Entity)creature_list[i]).Name != "empty") cboSpellEffect3Arg1.Items.Add(((Entity)creature_list[i]).Name);
+					if (creature_list[i].Name != "empty") cboSpellEffect3Arg1.Items.Add(creature_list[i].Name);
 				}
 			}
 			else if (cboSpellEffect3Type.SelectedIndex == 4) //AURA

@@ -53,7 +53,7 @@ namespace DataEditor
 				// Creature slots named "empty" are skipped, so a position in this combo need not
 				// match the creature's index in creature_list.
 				for (a=0; a<Global.CREATURE_LIST_SIZE; a++) {
-					if (((Entity)creature_list[a]).Name != "empty") cboSpellEffect4Arg1.Items.Add(((Entity)creature_list[a]).Name);
+					if (creature_list[a].Name != "empty") cboSpellEffect4Arg1.Items.Add(creature_list[a].Name);
 				}
 			} else if (cboSpellEffect4Type.SelectedIndex == 4) {	// Resist Stat
 				for (a=0; a<=36; a++) {
@@ -185,7 +185,7 @@ namespace DataEditor
 			} else if (cboSpellEffect5Type.SelectedIndex == 2) {	// Heal
 			} else if (cboSpellEffect5Type.SelectedIndex == 3) {	// Summon
 				for (a=0; a<Global.CREATURE_LIST_SIZE; a++) {
-					if (((Entity)creature_list[a]).Name != "empty") cboSpellEffect5Arg1.Items.Add(((Entity)creature_list[a]).Name);
+					if (creature_list[a].Name != "empty") cboSpellEffect5Arg1.Items.Add(creature_list[a].Name);
 				}
 			} else if (cboSpellEffect5Type.SelectedIndex == 4) {	// Resist Stat
 				for (a=0; a<=36; a++) {

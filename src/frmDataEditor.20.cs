@@ -118,8 +118,8 @@ namespace DataEditor {
 					cboAbilitiesEffect1Arg1.Items.Add(Global.StatNamesLong[i]);
 				}
 				// The default selection is an enum value cast to an index, which holds only while
-				// StatNamesLong lists the stats in Stat enum order.
-				cboAbilitiesEffect1Arg1.SelectedIndex = (int)Stat.MANA;
+				// StatNamesLong lists the stats in Global.STAT order.
+				cboAbilitiesEffect1Arg1.SelectedIndex = (int)Global.STAT.EN;
 			} else if (cboAbilitiesEffect1Type.SelectedIndex == 1) {
 				for (i = 0; i < Global.DamageTypeNames.Length; i++) {
 					cboAbilitiesEffect1Arg1.Items.Add(Global.DamageTypeNames[i]);
@@ -144,7 +144,7 @@ namespace DataEditor {
 				for (i = 0; i < Global.EffectNames.Length; i++) {
 					cboAbilitiesEffect1Arg5.Items.Add(Global.EffectNames[i]);
 				}
-				cboAbilitiesEffect1Arg1.SelectedIndex = (int)Stat.MANA;
+				cboAbilitiesEffect1Arg1.SelectedIndex = (int)Global.STAT.EN;
 				// Position in EffectNames must follow the StatusEffect enum order, or this default
 				// points at the wrong effect.
 				cboAbilitiesEffect1Arg5.SelectedIndex = (int)StatusEffect.current_mana;
@@ -166,7 +166,7 @@ namespace DataEditor {
 				for (i = 0; i < Global.EffectNames.Length; i++) {
 					cboAbilitiesEffect1Arg4.Items.Add(Global.EffectNames[i]);
 				}
-				cboAbilitiesEffect1Arg1.SelectedIndex = (int)Stat.AGILITY;
+				cboAbilitiesEffect1Arg1.SelectedIndex = (int)Global.STAT.AGI;
 				// Index 0 is the first effect name, which assumes EffectNames has at least one
 				// entry.
 				cboAbilitiesEffect1Arg4.SelectedIndex = 0;
@@ -257,7 +257,7 @@ namespace DataEditor {
 				for (i = 0; i < Global.StatNamesLong.Length; i++) {
 					cboAbilitiesEffect2Arg1.Items.Add(Global.StatNamesLong[i]);
 				}
-				cboAbilitiesEffect2Arg1.SelectedIndex = (int)Stat.MANA;
+				cboAbilitiesEffect2Arg1.SelectedIndex = (int)Global.STAT.EN;
 			} else if (cboAbilitiesEffect2Type.SelectedIndex == 1) {
 				for (i = 0; i < Global.DamageTypeNames.Length; i++) {
 					cboAbilitiesEffect2Arg1.Items.Add(Global.DamageTypeNames[i]);
@@ -279,7 +279,7 @@ namespace DataEditor {
 				for (i = 0; i < Global.EffectNames.Length; i++) {
 					cboAbilitiesEffect2Arg5.Items.Add(Global.EffectNames[i]);
 				}
-				cboAbilitiesEffect2Arg1.SelectedIndex = (int)Stat.MANA;
+				cboAbilitiesEffect2Arg1.SelectedIndex = (int)Global.STAT.EN;
 				cboAbilitiesEffect2Arg5.SelectedIndex = (int)StatusEffect.current_mana;
 			} else if (cboAbilitiesEffect2Type.SelectedIndex == 5) {
 				for (i = 0; i < Global.DamageTypeNames.Length; i++) {
@@ -297,7 +297,7 @@ namespace DataEditor {
 				for (i = 0; i < Global.EffectNames.Length; i++) {
 					cboAbilitiesEffect2Arg4.Items.Add(Global.EffectNames[i]);
 				}
-				cboAbilitiesEffect2Arg1.SelectedIndex = (int)Stat.AGILITY;
+				cboAbilitiesEffect2Arg1.SelectedIndex = (int)Global.STAT.AGI;
 				cboAbilitiesEffect2Arg4.SelectedIndex = 0;
 			} else if (cboAbilitiesEffect2Type.SelectedIndex == 7) {
 				for (i = 0; i < Global.StatNamesLong.Length; i++) {

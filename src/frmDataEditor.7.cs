@@ -8,7 +8,6 @@ namespace DataEditor
   using System.Windows.Forms;
   using Descension;
   using Microsoft.Xna.Framework;
-  using Microsoft.Xna.Framework.Graphics;
 
   public partial class frmDataEditor : Form
   {
@@ -617,38 +616,38 @@ namespace DataEditor
       // same order as the values the game expects, and with nothing selected -1 is stored.
       this.creature_list[index].AIType = this.cboCreatureAI.SelectedIndex;
       this.creature_list[index].Race = this.cboCreaturesRace.SelectedIndex;
-      // Each stat is written into StatMax at the slot given by its Entity.StatLocations value, so
+      // Each stat is written into StatMax at the slot given by its Global.STAT value, so
       // the order of the fields on the form does not matter.
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.VitalRenew] = Convert.ToInt32(this.txtCreatureVR.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.HP] = Convert.ToInt32(this.txtCreatureHP.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.Energy] = Convert.ToInt32(this.txtCreatureEn.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.Attack] = Convert.ToInt32(this.txtCreatureAtt.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.AttackSpeed] = Convert.ToInt32(this.txtCreatureAS.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.DamageMin] = Convert.ToInt32(this.txtCreatureMinDmg.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.DamageMax] = Convert.ToInt32(this.txtCreatureMaxDmg.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.Defense] = Convert.ToInt32(this.txtCreatureDef.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.DamageReduction] = Convert.ToInt32(this.txtCreatureDR.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.Dodge] = Convert.ToInt32(this.txtCreatureDdg.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.Block] = Convert.ToInt32(this.txtCreatureBlk.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.MagicResist] = Convert.ToInt32(this.txtCreatureMR.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.FireResist] = Convert.ToInt32(this.txtCreatureFR.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.LightningResist] = Convert.ToInt32(this.txtCreatureLR.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.ColdResist] = Convert.ToInt32(this.txtCreatureCR.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.AcidResist] = Convert.ToInt32(this.txtCreatureAR.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.PoisonResist] = Convert.ToInt32(this.txtCreaturePR.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.UnholyResist] = Convert.ToInt32(this.txtCreatureUR.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.HolyResist] = Convert.ToInt32(this.txtCreatureHR.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.MagicDamMod] = Convert.ToInt32(this.txtCreatureMD.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.FireDamMod] = Convert.ToInt32(this.txtCreatureFD.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.LightningDamMod] = Convert.ToInt32(this.txtCreatureLD.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.ColdDamMod] = Convert.ToInt32(this.txtCreatureCD.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.AcidDamMod] = Convert.ToInt32(this.txtCreatureAD.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.PoisonDamMod] = Convert.ToInt32(this.txtCreaturePD.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.UnholyDamMod] = Convert.ToInt32(this.txtCreatureUD.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.HolyDamMod] = Convert.ToInt32(this.txtCreatureHD.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.HitpointRenew] = Convert.ToInt32(this.txtCreatureHPR.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.EnergyRenew] = Convert.ToInt32(this.txtCreatureEnR.Text);
-      this.creature_list[index].StatMax[(int)Entity.StatLocations.CriticalChance] = Convert.ToInt32(this.txtCreatureCrit.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.VR] = Convert.ToInt32(this.txtCreatureVR.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.HP] = Convert.ToInt32(this.txtCreatureHP.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.EN] = Convert.ToInt32(this.txtCreatureEn.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.ATT] = Convert.ToInt32(this.txtCreatureAtt.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.AS] = Convert.ToInt32(this.txtCreatureAS.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.MIN_DMG] = Convert.ToInt32(this.txtCreatureMinDmg.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.MAX_DMG] = Convert.ToInt32(this.txtCreatureMaxDmg.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.DEF] = Convert.ToInt32(this.txtCreatureDef.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.DR] = Convert.ToInt32(this.txtCreatureDR.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.DDG] = Convert.ToInt32(this.txtCreatureDdg.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.BLK] = Convert.ToInt32(this.txtCreatureBlk.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.MR] = Convert.ToInt32(this.txtCreatureMR.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.FR] = Convert.ToInt32(this.txtCreatureFR.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.LR] = Convert.ToInt32(this.txtCreatureLR.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.CR] = Convert.ToInt32(this.txtCreatureCR.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.AR] = Convert.ToInt32(this.txtCreatureAR.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.PR] = Convert.ToInt32(this.txtCreaturePR.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.UR] = Convert.ToInt32(this.txtCreatureUR.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.HR] = Convert.ToInt32(this.txtCreatureHR.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.MD] = Convert.ToInt32(this.txtCreatureMD.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.FD] = Convert.ToInt32(this.txtCreatureFD.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.LD] = Convert.ToInt32(this.txtCreatureLD.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.CD] = Convert.ToInt32(this.txtCreatureCD.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.AD] = Convert.ToInt32(this.txtCreatureAD.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.PD] = Convert.ToInt32(this.txtCreaturePD.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.UD] = Convert.ToInt32(this.txtCreatureUD.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.HD] = Convert.ToInt32(this.txtCreatureHD.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.HPR] = Convert.ToInt32(this.txtCreatureHPR.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.ENR] = Convert.ToInt32(this.txtCreatureEnR.Text);
+      this.creature_list[index].StatMax[(int)Global.STAT.CRIT] = Convert.ToInt32(this.txtCreatureCrit.Text);
 
       // The three checkbox states are copied straight into CanFly, CanSwim and CreatureImage, so
       // an unchecked box always clears a flag that was set before.

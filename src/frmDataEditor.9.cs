@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics;
 using Descension;
 using System.Drawing;
 using XNAColor = Microsoft.Xna.Framework.Color;
