@@ -371,14 +371,25 @@ namespace DataEditor {
 			}
 		}
 		private void btnCreatureRemoveAbility_Click(object sender, System.EventArgs e) {
-			
+			// The list row is the position in abilities, as UpdateCreatureAbilities fills it.
+			if (listBox.SelectedIndex > -1 && lstCreatureAbilities.SelectedIndex > -1) {
+				creature_list[listBox.SelectedIndex].abilities.RemoveAt(lstCreatureAbilities.SelectedIndex);
+				UpdateCreatureAbilities();
+			}
 		}
 		
 		private void btnCreatureAddSpell_Click(object sender, System.EventArgs e) {
-			
+			// As with abilities, the combo box index is stored as the spell id.
+			if (listBox.SelectedIndex > -1 && cboCreatureSpells.SelectedIndex > -1) {
+				creature_list[listBox.SelectedIndex].spells.Add(cboCreatureSpells.SelectedIndex);
+				UpdateCreatureSpells();
+			}
 		}
 		private void btnCreatureRemoveSpell_Click(object sender, System.EventArgs e) {
-			
+			if (listBox.SelectedIndex > -1 && lstCreatureSpells.SelectedIndex > -1) {
+				creature_list[listBox.SelectedIndex].spells.RemoveAt(lstCreatureSpells.SelectedIndex);
+				UpdateCreatureSpells();
+			}
 		}
 		/// <summary>
 		/// Rebuilds the list from the selected creature and looks each stored id up in
@@ -391,8 +402,14 @@ namespace DataEditor {
 				lstCreatureAbilities.Items.Add(ability_list[creature_list[listBox.SelectedIndex].abilities[i]].Name);
 			}
 		}
+		/// <summary>
+		/// Same as UpdateCreatureAbilities, looking each stored id up in spell_list.
+		/// </summary>
 		private void UpdateCreatureSpells() {
-			
+			lstCreatureSpells.Items.Clear();
+			for (int i = 0; i < creature_list[listBox.SelectedIndex].spells.Count; i++) {
+				lstCreatureSpells.Items.Add(spell_list[creature_list[listBox.SelectedIndex].spells[i]].Name);
+			}
 		}
 		
 		

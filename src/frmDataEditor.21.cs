@@ -395,8 +395,40 @@ namespace DataEditor
             }
         }
 
+        /// <summary>
+        /// This puts an item built from the form, as the add handler builds it, in place of the
+        /// entry selected in the current slot list. Both a creature and an entry must be selected.
+        /// </summary>
         private void btnCreaturesItemReplace_Click(object sender, EventArgs e)
         {
+            int type; int material;
+            Item temp;
+
+            if (listBox.SelectedIndex > -1 && lstCreaturesItemList.SelectedIndex > -1)
+            {
+                type = selectable_items[cboCreaturesItemBase.SelectedIndex];
+                material = cboCreaturesItemMaterial.SelectedIndex;
+                if (material == -1) material = 0;
+
+                temp = new Item(type, material, 0, 0, 0, 0, 0, -1, -1, false);
+
+                if (rdoCreaturesWeapon.Checked) creature_list[listBox.SelectedIndex].weapon_list[lstCreaturesItemList.SelectedIndex] = temp;
+                else if (rdoCreaturesAmmo.Checked) creature_list[listBox.SelectedIndex].ammo_list[lstCreaturesItemList.SelectedIndex] = temp;
+                else if (rdoCreaturesShield.Checked) creature_list[listBox.SelectedIndex].shield_list[lstCreaturesItemList.SelectedIndex] = temp;
+                else if (rdoCreaturesHelmet.Checked) creature_list[listBox.SelectedIndex].helmet_list[lstCreaturesItemList.SelectedIndex] = temp;
+                else if (rdoCreaturesArmor.Checked) creature_list[listBox.SelectedIndex].armor_list[lstCreaturesItemList.SelectedIndex] = temp;
+                else if (rdoCreaturesLeggings.Checked) creature_list[listBox.SelectedIndex].leggings_list[lstCreaturesItemList.SelectedIndex] = temp;
+                else if (rdoCreaturesFootgear.Checked) creature_list[listBox.SelectedIndex].footgear_list[lstCreaturesItemList.SelectedIndex] = temp;
+                else if (rdoCreaturesCloak.Checked) creature_list[listBox.SelectedIndex].cloak_list[lstCreaturesItemList.SelectedIndex] = temp;
+                else if (rdoCreaturesGloves.Checked) creature_list[listBox.SelectedIndex].gloves_list[lstCreaturesItemList.SelectedIndex] = temp;
+                else if (rdoCreaturesBelt.Checked) creature_list[listBox.SelectedIndex].belt_list[lstCreaturesItemList.SelectedIndex] = temp;
+                else if (rdoCreaturesArm.Checked) creature_list[listBox.SelectedIndex].wrist_list[lstCreaturesItemList.SelectedIndex] = temp;
+                else if (rdoCreaturesNeck.Checked) creature_list[listBox.SelectedIndex].neck_list[lstCreaturesItemList.SelectedIndex] = temp;
+                else if (rdoCreaturesLRing.Checked) creature_list[listBox.SelectedIndex].l_ring_list[lstCreaturesItemList.SelectedIndex] = temp;
+                else if (rdoCreaturesRRing.Checked) creature_list[listBox.SelectedIndex].r_ring_list[lstCreaturesItemList.SelectedIndex] = temp;
+
+                UpdateCreaturesItemList();
+            }
         }
 
         /// <summary>
