@@ -124,6 +124,7 @@ namespace DataEditor
             race.SkillStart[(int)Global.SKILL.BLADE] = Convert.ToInt32(txtRaceBlade.Text);
             race.SkillStart[(int)Global.SKILL.AXE] = Convert.ToInt32(txtRaceAxe.Text);
             race.SkillStart[(int)Global.SKILL.MACE] = Convert.ToInt32(txtRaceMace.Text);
+            race.SkillStart[(int)Global.SKILL.FLAIL] = Convert.ToInt32(txtRaceFlail.Text);
             race.SkillStart[(int)Global.SKILL.STAFF] = Convert.ToInt32(txtRaceStaff.Text);
             race.SkillStart[(int)Global.SKILL.POLEARM] = Convert.ToInt32(txtRacePolearm.Text);
             race.SkillStart[(int)Global.SKILL.THROWN] = Convert.ToInt32(txtRaceThrown.Text);

@@ -265,12 +265,14 @@ namespace DataEditor
                         }
 
                         // Variable-length sections start with a count line followed by that many
-                        // entries. A count of 0 reads no entries.
+                        // entries. A count of 0 reads no entries. The lists are cleared first so a
+                        // loaded record replaces what the creature held, rather than appending to it.
+                        creature_list[z].abilities.Clear();
+                        creature_list[z].spells.Clear();
+                        creature_list[z].hit_locations.Clear();
                         int num = Convert.ToInt32(tr.ReadLine());
                         for (int i = 0; i < num; i++)
                         {
-                            // Entries are appended to the existing lists without clearing them, so
-                            // loading twice adds duplicates.
                             creature_list[z].abilities.Add(Convert.ToInt32(tr.ReadLine()));
                         }
                         num = Convert.ToInt32(tr.ReadLine());
@@ -319,12 +321,13 @@ namespace DataEditor
         }
 
         /// <summary>
-        /// Reads a count, then six integer lines per item. The constants 0, -1, -1 and false are
-        /// passed in fixed argument positions rather than read from the file. A count of 0 or less
-        /// adds nothing.
+        /// Reads a count, then six integer lines per item, in place of what the list held. The
+        /// constants 0, -1, -1 and false are passed in fixed argument positions rather than read
+        /// from the file. A count of 0 or less leaves the list empty.
         /// </summary>
         private void LoadCreatureItem(TextReader tr, List<Item> list)
         {
+            list.Clear();
             int num = Convert.ToInt32(tr.ReadLine());
             for (int n = 0; n < num; n++)
             {
@@ -383,6 +386,7 @@ namespace DataEditor
                             race_list[z].SkillStart[i] = Convert.ToInt32(tr.ReadLine());
                         }
 
+                        race_list[z].hit_locations.Clear();
                         int num = Convert.ToInt32(tr.ReadLine());
                         for (int i = 0; i < num; i++)
                         {
@@ -561,6 +565,10 @@ namespace DataEditor
                 recipe_list[z].SkillUsed = Convert.ToInt32(tr.ReadLine());
                 recipe_list[z].SkillRequired = Convert.ToInt32(tr.ReadLine());
 
+                recipe_list[z].Component.Clear();
+                recipe_list[z].Number.Clear();
+                recipe_list[z].Material.Clear();
+                recipe_list[z].BaseMaterial.Clear();
                 int num = Convert.ToInt32(tr.ReadLine());
                 for (int i = 0; i < num; i++)
                 {

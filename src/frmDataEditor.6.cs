@@ -342,7 +342,7 @@ namespace DataEditor
 
         /// <summary>
         /// Reload replaces the in-memory data from the files on disk. Any unsaved edits on the
-        /// current tab are lost. The Recipes tab has no branch here.
+        /// current tab are lost.
         /// </summary>
         private void btnLoad_Click(object sender, EventArgs e)
         {
@@ -413,6 +413,11 @@ namespace DataEditor
             else if (tabControl.SelectedTab == tabAbilities)
             {
                 LoadAbilityList();
+                UpdateList();
+            }
+            else if (tabControl.SelectedTab == tabRecipes)
+            {
+                LoadRecipeList();
                 UpdateList();
             }
         }

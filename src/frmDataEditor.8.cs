@@ -119,6 +119,7 @@ namespace DataEditor
 			race_list[index].SkillStart[3] = Convert.ToInt32(txtRaceBlade.Text);
 			race_list[index].SkillStart[4] = Convert.ToInt32(txtRaceAxe.Text);
 			race_list[index].SkillStart[5] = Convert.ToInt32(txtRaceMace.Text);
+			race_list[index].SkillStart[6] = Convert.ToInt32(txtRaceFlail.Text);
 			race_list[index].SkillStart[7] = Convert.ToInt32(txtRaceStaff.Text);
 			race_list[index].SkillStart[8] = Convert.ToInt32(txtRacePolearm.Text);
 			race_list[index].SkillStart[9] = Convert.ToInt32(txtRaceThrown.Text);
@@ -177,12 +178,16 @@ namespace DataEditor
 			race_list[index].StatMod[11].amount = Convert.ToInt32(txtRaceASMod.Text);
 			race_list[index].StatMod[11].level = Convert.ToInt32(cboRaceASLvl.Text);
 			race_list[index].StatMod[12].amount = Convert.ToInt32(txtRaceMinDmgMod.Text);
+			race_list[index].StatMod[12].level = Convert.ToInt32(cboRaceMinDmgLvl.Text);
+			race_list[index].StatMod[13].amount = Convert.ToInt32(txtRaceMaxDmgMod.Text);
 			race_list[index].StatMod[13].level = Convert.ToInt32(cboRaceMaxDmgLvl.Text);
 			race_list[index].StatMod[14].amount = Convert.ToInt32(txtRaceDefMod.Text);
 			race_list[index].StatMod[14].level = Convert.ToInt32(cboRaceDefLvl.Text);
 			race_list[index].StatMod[15].amount = Convert.ToInt32(txtRaceDRMod.Text);
 			race_list[index].StatMod[15].level = Convert.ToInt32(cboRaceDRLvl.Text);
 			race_list[index].StatMod[16].amount = Convert.ToInt32(txtRaceDdgMod.Text);
+			race_list[index].StatMod[16].level = Convert.ToInt32(cboRaceDdgLvl.Text);
+			race_list[index].StatMod[17].amount = Convert.ToInt32(txtRaceBlkMod.Text);
 			race_list[index].StatMod[17].level = Convert.ToInt32(cboRaceBlkLvl.Text);
 			race_list[index].StatMod[18].amount = Convert.ToInt32(txtRaceMRMod.Text);
 			race_list[index].StatMod[18].level = Convert.ToInt32(cboRaceMRLvl.Text);

@@ -61,7 +61,7 @@ namespace DataEditor
             else ability_list[index].lastAttack[2] = false;
             if (chkAbilitiesLastAttack4.Checked == true) ability_list[index].lastAttack[3] = true;
             else ability_list[index].lastAttack[3] = false;
-            if (chkAbilitiesLastAttack1.Checked == true) ability_list[index].lastAttack[4] = true;
+            if (chkAbilitiesLastAttack5.Checked == true) ability_list[index].lastAttack[4] = true;
             else ability_list[index].lastAttack[4] = false;
             // Clear all five effect slots to -1 first. An unchecked effect, or an argument whose
             // text box and combo are both disabled, then reads as -1 rather than keeping data from
@@ -321,7 +321,7 @@ namespace DataEditor
             tempCreature.StatMax[33] = Convert.ToInt32(txtCreatureHD.Text);
             tempCreature.StatMax[34] = Convert.ToInt32(txtCreatureHPR.Text);
             tempCreature.StatMax[35] = Convert.ToInt32(txtCreatureEnR.Text);
-            tempCreature.StatMax[36] = Convert.ToInt32(txtCreatureEnR.Text);
+            tempCreature.StatMax[36] = Convert.ToInt32(txtCreatureCrit.Text);
             if (chkCreaturesCanFly.Checked == true) tempCreature.CanFly = true;
             else tempCreature.CanFly = false;
             if (chkCreaturesCanSwim.Checked == true) tempCreature.CanSwim = true;
