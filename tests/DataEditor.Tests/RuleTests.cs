@@ -1,0 +1,196 @@
+using System.Windows.Forms;
+using Descension;
+using Xunit;
+
+/// <summary>The list rules the jobs rest on: fixed-length lists of slots, free slots named "empty".</summary>
+public class RuleTests
+{
+    static EditorSession RacesNamed(params string[] names)
+    {
+        var s = new EditorSession();
+        s.Tab("tabRaces");
+        foreach (string name in names)
+        {
+            s.Set("txtRaceName", name);
+            s.Click("btnAdd");
+        }
+        return s;
+    }
+
+    [Fact]
+    public void MoveUpAndDownSwapNeighboursAndTheSelectionFollows()
+    {
+        using (var s = RacesNamed("A", "B", "C"))
+        {
+            s.List.SelectedIndex = 1;
+            s.Click("btnMoveUp");
+            Assert.Equal(new[] { "B", "A", "C" }, s.Rows("listBox", 3));
+            Assert.Equal(0, s.List.SelectedIndex);
+
+            s.Click("btnMoveDown");
+            Assert.Equal(new[] { "A", "B", "C" }, s.Rows("listBox", 3));
+            Assert.Equal(1, s.List.SelectedIndex);
+
+            s.List.SelectedIndex = 0;
+            s.Click("btnMoveUp");
+            Assert.Equal(1, s.Messages);
+            Assert.Equal(new[] { "A", "B", "C" }, s.Rows("listBox", 3));
+        }
+    }
+
+    [Fact]
+    public void RemoveShiftsLaterSlotsUpAndKeepsTheListLength()
+    {
+        using (var s = RacesNamed("A", "B", "C"))
+        {
+            s.List.SelectedIndex = 0;
+            s.Click("btnRemove");
+            Assert.Equal(new[] { "B", "C", "empty" }, s.Rows("listBox", 3));
+            Assert.Equal(Global.RACE_LIST_SIZE, s.List.Items.Count);
+        }
+    }
+
+    [Fact]
+    public void InsertPutsTheFormBeforeTheSelectedSlot()
+    {
+        using (var s = RacesNamed("A", "B"))
+        {
+            s.Set("txtRaceName", "X");
+            s.List.SelectedIndex = 1;
+            s.Click("btnInsert");
+            Assert.Equal(new[] { "A", "X", "B", "empty" }, s.Rows("listBox", 4));
+        }
+    }
+
+    [Fact]
+    public void AddFillsTheFirstFreeSlot()
+    {
+        using (var s = RacesNamed())
+        {
+            s.Set("txtRaceName", "Y");
+            s.List.SelectedIndex = 1;
+            s.Click("btnReplace");
+            s.List.SelectedIndex = -1;
+            s.Set("txtRaceName", "A");
+            s.Click("btnAdd");
+            s.Set("txtRaceName", "B");
+            s.Click("btnAdd");
+            Assert.Equal(new[] { "A", "Y", "B", "empty" }, s.Rows("listBox", 4));
+        }
+    }
+
+    [Fact]
+    public void ButtonsWithNoEntrySelectedChangeNothing()
+    {
+        using (var s = RacesNamed("A"))
+        {
+            s.List.SelectedIndex = -1;
+            s.Set("txtRaceName", "X");
+            s.Click("btnReplace");
+            s.Click("btnInsert");
+            s.Click("btnRemove");
+            Assert.Equal(3, s.Messages);
+            Assert.Equal(new[] { "A", "empty" }, s.Rows("listBox", 2));
+            Assert.Equal(Global.RACE_LIST_SIZE, s.List.Items.Count);
+
+            s.Tab("tabHitLocations");
+            s.Click("btnRaceLocationAdd");
+            s.List.SelectedIndex = 0;
+            Assert.Empty(s.Form.race_list[0].hit_locations);
+
+            s.Tab("tabCreatures");
+            s.List.SelectedIndex = -1;
+            s.Click("btnCreatureAddAbility");
+            s.Tab("tabCreatureSpells");
+            s.Click("btnCreatureAddSpell");
+            Assert.Empty(s.Form.creature_list[0].abilities);
+            Assert.Empty(s.Form.creature_list[0].spells);
+            Assert.Equal(3, s.Messages);
+        }
+    }
+
+    [Fact]
+    public void CreatureLosesASpellAndAnAbilityAndHasAnItemReplaced()
+    {
+        using (var s = new EditorSession())
+        {
+            foreach (string name in new[] { "Club", "Axe" })
+            {
+                s.Set("txtItemName", name);
+                s.Pick("cboItemType", (int)Global.ITEM_TYPE.WEAPON);
+                s.Click("btnAdd");
+            }
+            s.Click("btnSave");
+            s.Start();
+            s.Tab("tabSpells");
+            foreach (string name in new[] { "Bolt", "Ice" })
+            {
+                s.Set("txtSpellName", name);
+                s.Click("btnAdd");
+            }
+
+            s.Tab("tabCreatures");
+            s.Set("txtCreatureName", "Goblin");
+            s.Click("btnAdd");
+            s.Open(0);
+            s.Click("btnCreatureAddAbility");
+            s.Get<ListBox>("lstCreatureAbilities").SelectedIndex = 0;
+            s.Click("btnCreatureRemoveAbility");
+            s.Tab("tabCreatureSpells");
+            s.Pick("cboCreatureSpells", 0);
+            s.Click("btnCreatureAddSpell");
+            s.Pick("cboCreatureSpells", 1);
+            s.Click("btnCreatureAddSpell");
+            Assert.Equal(new[] { "Bolt", "Ice" }, s.Items("lstCreatureSpells"));
+            s.Get<ListBox>("lstCreatureSpells").SelectedIndex = 0;
+            s.Click("btnCreatureRemoveSpell");
+            s.Tab("tabCreaturesEquippedItems");
+            s.Check("rdoCreaturesAmmo");
+            s.Check("rdoCreaturesWeapon");
+            s.Pick("cboCreaturesItemBase", 0);
+            s.Click("btnCreaturesAddItem");
+            s.Get<ListBox>("lstCreaturesItemList").SelectedIndex = 0;
+            s.Pick("cboCreaturesItemBase", 1);
+            s.Click("btnCreaturesItemReplace");
+            Assert.Equal(new[] { "Axe" }, s.Items("lstCreaturesItemList"));
+
+            s.Click("btnSave");
+            s.Click("btnLoad");
+            s.Open(0);
+            Assert.Empty(s.Items("lstCreatureAbilities"));
+            Assert.Equal(new[] { "Ice" }, s.Items("lstCreatureSpells"));
+            Assert.Equal(new[] { "Axe" }, s.Items("lstCreaturesItemList"));
+            Assert.Equal(0, s.Messages);
+        }
+    }
+
+    [Fact]
+    public void LoadReplacesUnsavedEditsAndListsInsteadOfAppending()
+    {
+        using (var s = RacesNamed("Elf"))
+        {
+            s.Open(0);
+            s.Tab("tabHitLocations");
+            s.Click("btnRaceLocationAdd");
+            s.Click("btnSave");
+            s.Click("btnLoad");
+            s.Open(0);
+            Assert.Equal(new[] { "Head" }, s.Items("lstRaceHitLocations"));
+
+            s.Tab("tabRecipes");
+            s.Set("txtRecipeName", "Crate");
+            s.Click("btnAdd");
+            s.Click("btnSave");
+            s.Set("txtRecipeName", "Box");
+            s.List.SelectedIndex = 0;
+            s.Click("btnReplace");
+            Assert.Equal("Box", s.List.Items[0]);
+            s.Click("btnLoad");
+            Assert.Equal("Crate", s.List.Items[0]);
+            s.Open(0);
+            Assert.True(s.Get<CheckBox>("chkRecipeComp1").Checked);
+            Assert.False(s.Get<CheckBox>("chkRecipeComp2").Checked);
+            Assert.Equal(0, s.Messages);
+        }
+    }
+}
