@@ -397,10 +397,17 @@ namespace DataEditor
                 item_list[index].loot_table[2].Entries = 0;
             }
 
+            // Loot tables 4 to 7 are joined to slots 3 to 6 in the same way.
+            for (int i = 4; i <= 7; i++)
+            {
+                item_list[index].loot_table[i - 1].Exists = ((CheckBox)form.FindControl("chkItemLoot" + i)).Checked;
+                item_list[index].loot_table[i - 1].Entries = item_list[index].loot_table[i - 1].Exists ? (int)((NumericUpDown)form.FindControl("numItemEntries" + i)).Value : 0;
+            }
 
-            // Effect fields are written only for weapons and armor. For any other type,
-            // EffectType, TriggerChance and EffectArg keep the values they already had.
-            if (item_list[index].Type == (int)Global.ITEM_TYPE.WEAPON || item_list[index].Type == (int)Global.ITEM_TYPE.ARMOR)
+            // Effect fields are written only for melee and ranged weapons and armor. For any other
+            // type, EffectType, TriggerChance and EffectArg keep the values they already had.
+            if (item_list[index].Type == (int)Global.ITEM_TYPE.WEAPON || item_list[index].Type == (int)Global.ITEM_TYPE.RANGED_WEAPON ||
+                item_list[index].Type == (int)Global.ITEM_TYPE.ARMOR)
             {
                 if (((ComboBox)form.FindControl("cboItemEffect")).SelectedIndex > -1)
                 {
@@ -501,6 +508,7 @@ namespace DataEditor
             // The damage type combo is set only for weapons, armor and scrolls. Other types show
             // no selection whatever value Stat[5] holds.
             if (item_list[index].Type == (int)Global.ITEM_TYPE.WEAPON ||
+                item_list[index].Type == (int)Global.ITEM_TYPE.RANGED_WEAPON ||
                 item_list[index].Type == (int)Global.ITEM_TYPE.ARMOR || 
                 item_list[index].Type == (int)Global.ITEM_TYPE.SCROLL)
             {
@@ -542,6 +550,11 @@ namespace DataEditor
                 ((CheckBox)form.FindControl("chkItemLoot3")).Checked = true;
                 ((NumericUpDown)form.FindControl("numItemEntries3")).Value = item_list[index].loot_table[2].Entries;
             }
+            for (int i = 4; i <= 7; i++)
+            {
+                ((CheckBox)form.FindControl("chkItemLoot" + i)).Checked = item_list[index].loot_table[i - 1].Exists;
+                ((NumericUpDown)form.FindControl("numItemEntries" + i)).Value = item_list[index].loot_table[i - 1].Exists ? item_list[index].loot_table[i - 1].Entries : 0;
+            }
 
 
 
@@ -551,6 +564,7 @@ namespace DataEditor
             // The effect list is cleared and refilled with 23 names before the stored EffectType
             // is selected. The stored value must therefore be from -1 to 22.
             if (item_list[index].Type == (int)Global.ITEM_TYPE.WEAPON ||
+                item_list[index].Type == (int)Global.ITEM_TYPE.RANGED_WEAPON ||
                 item_list[index].Type == (int)Global.ITEM_TYPE.ARMOR)
             {
                 for (int i = 0; i < 23; i++)

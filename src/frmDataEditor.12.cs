@@ -364,6 +364,7 @@ namespace DataEditor {
 			txtCreatureHD.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.HD].ToString();
 			txtCreatureHPR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.HPR].ToString();
 			txtCreatureEnR.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.ENR].ToString();
+			txtCreatureCrit.Text = creature_list[listBox.SelectedIndex].StatMax[(int)Descension.Global.STAT.CRIT].ToString();
 			
 			if(creature_list[listBox.SelectedIndex].CanFly != false)
 				chkCreaturesCanFly.Checked = true;

@@ -47,9 +47,9 @@ namespace DataEditor
             if (race_list[listBox.SelectedIndex].ShortRace) chkRaceShort.Checked = true;
             else chkRaceShort.Checked = false;
 
-            // StatStart is read at positions 0 to 35, so it needs at least 36 entries. The order
+            // StatStart is read at positions 0 to 36, so it needs at least 37 entries. The order
             // here must match the order used when the fields are written back into a Race. For
-            // example, position 8 is hit points and position 35 is energy regeneration.
+            // example, position 8 is hit points and position 36 is critical chance.
             txtRaceStr.Text = race_list[listBox.SelectedIndex].StatStart[0].ToString();
             txtRaceSta.Text = race_list[listBox.SelectedIndex].StatStart[1].ToString();
             txtRaceAgi.Text = race_list[listBox.SelectedIndex].StatStart[2].ToString();
@@ -86,6 +86,7 @@ namespace DataEditor
             txtRaceHD.Text = race_list[listBox.SelectedIndex].StatStart[33].ToString();
             txtRaceHPR.Text = race_list[listBox.SelectedIndex].StatStart[34].ToString();
             txtRaceEnR.Text = race_list[listBox.SelectedIndex].StatStart[35].ToString();
+            txtRaceCrit.Text = race_list[listBox.SelectedIndex].StatStart[36].ToString();
 
             // SkillStart is read at positions 0 to 37, so it needs at least 38 entries. From this
             // point the form order and the array order differ, so keep each field paired with its
@@ -134,7 +135,7 @@ namespace DataEditor
             // Crafting is read from position 33, between Wood Crafting (32) and Enchanting (34).
             txtRaceCrafting.Text = race_list[listBox.SelectedIndex].SkillStart[33].ToString();
 
-            // StatMod uses the same 36 positions as StatStart. Each entry carries an amount, shown
+            // StatMod uses the same 37 positions as StatStart. Each entry carries an amount, shown
             // in a text box, and a level, shown as a combo position. Every entry read here must be
             // present, since a null entry throws on the member access.
             txtRaceStrMod.Text = race_list[listBox.SelectedIndex].StatMod[0].amount.ToString();
@@ -173,6 +174,7 @@ namespace DataEditor
             txtRaceHDMod.Text = race_list[listBox.SelectedIndex].StatMod[33].amount.ToString();
             txtRaceHPRMod.Text = race_list[listBox.SelectedIndex].StatMod[34].amount.ToString();
             txtRaceEnRMod.Text = race_list[listBox.SelectedIndex].StatMod[35].amount.ToString();
+            txtRaceCritMod.Text = race_list[listBox.SelectedIndex].StatMod[36].amount.ToString();
             // Each level is used as a position in its combo box. A level outside -1 to Items.Count
             // - 1 throws ArgumentOutOfRangeException, and -1 leaves the box with no selection.
             cboRaceStrLvl.SelectedIndex = race_list[listBox.SelectedIndex].StatMod[0].level;
@@ -211,6 +213,7 @@ namespace DataEditor
             cboRaceHDLvl.SelectedIndex = race_list[listBox.SelectedIndex].StatMod[33].level;
             cboRaceHPRLvl.SelectedIndex = race_list[listBox.SelectedIndex].StatMod[34].level;
             cboRaceEnRLvl.SelectedIndex = race_list[listBox.SelectedIndex].StatMod[35].level;
+            cboRaceCritLvl.SelectedIndex = race_list[listBox.SelectedIndex].StatMod[36].level;
 
             // The list is cleared first so hit locations from the previously selected race do not
             // remain alongside the new ones.

@@ -343,6 +343,9 @@ namespace DataEditor
             }
             cboCreaturesRace.SelectedIndex = 0;
 
+            // The Weapon slot starts checked, with no CheckedChanged to list its base items.
+            UpdateSelectableBaseItems((int)Global.ITEM_TYPE.WEAPON);
+
             // No initial selection is made for hit location, so it starts at -1 (nothing chosen).
             for (int i = 0; i < 9; i++)
             {

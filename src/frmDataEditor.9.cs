@@ -371,6 +371,8 @@ namespace DataEditor
             tempItem.Stat[6] = Convert.ToInt32(txtItemStat7.Text);
             tempItem.Stat[7] = Convert.ToInt32(txtItemStat8.Text);
             tempItem.Stat[8] = Convert.ToInt32(txtItemStat9.Text);
+            tempItem.Stat[9] = Convert.ToInt32(txtItemStat10.Text);
+            tempItem.Stat[10] = Convert.ToInt32(txtItemStat11.Text);
             // A disabled loot table is stored with Entries 0, so it carries no leftover count.
             if (chkItemLoot1.Checked == true)
             {
@@ -402,6 +404,29 @@ namespace DataEditor
             {
                 tempItem.loot_table[2].Exists = false;
                 tempItem.loot_table[2].Entries = 0;
+            }
+            for (int i = 4; i <= 7; i++)
+            {
+                tempItem.loot_table[i - 1].Exists = ((CheckBox)FindControl("chkItemLoot" + i)).Checked;
+                tempItem.loot_table[i - 1].Entries = tempItem.loot_table[i - 1].Exists ? (int)((NumericUpDown)FindControl("numItemEntries" + i)).Value : 0;
+            }
+            // As in AddItemToList, only melee and ranged weapons and armor take an effect, and an
+            // argument that uses neither a text box nor a combo stays -1.
+            if (tempItem.Type == (int)Global.ITEM_TYPE.WEAPON || tempItem.Type == (int)Global.ITEM_TYPE.RANGED_WEAPON ||
+                tempItem.Type == (int)Global.ITEM_TYPE.ARMOR)
+            {
+                tempItem.EffectType = cboItemEffect.SelectedIndex;
+                if (tempItem.EffectType > -1)
+                {
+                    tempItem.TriggerChance = Convert.ToInt32(txtItemEffectChance.Text);
+                    for (int i = 0; i < 5; i++)
+                    {
+                        if (SpellController.weapon_effects[tempItem.EffectType].Text[i] == true)
+                            tempItem.EffectArg[i] = Convert.ToInt32(FindControl("txtItemEffectArg" + (i + 1)).Text);
+                        else if (SpellController.weapon_effects[tempItem.EffectType].Combo[i] == true)
+                            tempItem.EffectArg[i] = ((ComboBox)FindControl("cboItemEffectArg" + (i + 1))).SelectedIndex;
+                    }
+                }
             }
             // The insert shifts every later item, so each stored Index is stale until renumbered
             // below.

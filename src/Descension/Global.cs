@@ -52,6 +52,7 @@ namespace Descension
         public enum ITEM_TYPE
         {
             WEAPON = 0,
+            RANGED_WEAPON = 1,
             HELMET = 3,
             ARMOR = 4,
             CLOAK = 4,

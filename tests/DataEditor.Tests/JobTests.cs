@@ -30,6 +30,12 @@ public class JobTests
             s.Set("txtItemStat2", "4");
             s.Check("chkItemLoot1");
             s.Get<NumericUpDown>("numItemEntries1").Value = 3;
+            s.Check("chkItemLoot5");
+            s.Get<NumericUpDown>("numItemEntries5").Value = 2;
+            s.Click("btnAdd");
+            s.Set("txtItemName", "Rock");
+            s.Check("chkItemLoot1", false);
+            s.Check("chkItemLoot5", false);
             s.Click("btnAdd");
             s.Click("btnSave");
             Assert.Equal("3\n\n0\n0\n0\n", s.DataFile("loot_table_1.txt").Replace("\r", ""));
@@ -40,6 +46,10 @@ public class JobTests
             Assert.Equal("4", s.Get<TextBox>("txtItemStat2").Text);
             Assert.True(s.Get<CheckBox>("chkItemLoot1").Checked);
             Assert.Equal(3, s.Get<NumericUpDown>("numItemEntries1").Value);
+            Assert.True(s.Get<CheckBox>("chkItemLoot5").Checked);
+            Assert.Equal(2, s.Get<NumericUpDown>("numItemEntries5").Value);
+            s.Open(1);
+            Assert.False(s.Get<CheckBox>("chkItemLoot5").Checked);
             Assert.Equal(0, s.Messages);
         }
     }
@@ -115,6 +125,9 @@ public class JobTests
             s.Set("txtRaceFlail", "3");
             s.Set("txtRaceMaxDmgMod", "2");
             s.Pick("cboRaceMinDmgLvl", 5);
+            s.Set("txtRaceCrit", "47");
+            s.Set("txtRaceCritMod", "3");
+            s.Pick("cboRaceCritLvl", 8);
             s.Click("btnAdd");
             s.Open(0);
             s.Tab("tabHitLocations");
@@ -130,6 +143,9 @@ public class JobTests
             Assert.Equal("3", s.Get<TextBox>("txtRaceFlail").Text);
             Assert.Equal("2", s.Get<TextBox>("txtRaceMaxDmgMod").Text);
             Assert.Equal(5, s.Get<ComboBox>("cboRaceMinDmgLvl").SelectedIndex);
+            Assert.Equal("47", s.Get<TextBox>("txtRaceCrit").Text);
+            Assert.Equal("3", s.Get<TextBox>("txtRaceCritMod").Text);
+            Assert.Equal(8, s.Get<ComboBox>("cboRaceCritLvl").SelectedIndex);
             Assert.Equal(new[] { "Torso" }, s.Items("lstRaceHitLocations"));
             Assert.Equal(0, s.Messages);
         }
@@ -159,6 +175,7 @@ public class JobTests
             s.Set("txtCreatureHP", "30");
             s.Set("txtCreatureEnR", "2");
             s.Set("txtCreatureVR", "6");
+            s.Set("txtCreatureCrit", "5");
             s.Click("btnAdd");
             s.Open(0);
             s.Pick("cboCreatureAbilities", 0);
@@ -167,8 +184,6 @@ public class JobTests
             s.Pick("cboCreatureSpells", 0);
             s.Click("btnCreatureAddSpell");
             s.Tab("tabCreaturesEquippedItems");
-            s.Check("rdoCreaturesAmmo");
-            s.Check("rdoCreaturesWeapon");
             s.Pick("cboCreaturesItemBase", 0);
             s.Click("btnCreaturesAddItem");
             s.Tab("tabCreaturesHitLocations");
@@ -184,6 +199,7 @@ public class JobTests
             Assert.Equal("30", s.Get<TextBox>("txtCreatureHP").Text);
             Assert.Equal("2", s.Get<TextBox>("txtCreatureEnR").Text);
             Assert.Equal("6", s.Get<TextBox>("txtCreatureVR").Text);
+            Assert.Equal("5", s.Get<TextBox>("txtCreatureCrit").Text);
             Assert.Equal(new[] { "Bash" }, s.Items("lstCreatureAbilities"));
             Assert.Equal(new[] { "Bolt" }, s.Items("lstCreatureSpells"));
             Assert.Equal(new[] { "Club" }, s.Items("lstCreaturesItemList"));

@@ -110,6 +110,45 @@ public class RuleTests
     }
 
     [Fact]
+    public void ItemInsertAndReplaceKeepWhatAddKeepsForBothWeaponTypes()
+    {
+        using (var s = new EditorSession())
+        {
+            s.Set("txtItemName", "Sword");
+            s.Pick("cboItemType", (int)Global.ITEM_TYPE.WEAPON);
+            s.Click("btnAdd");
+            s.Open(0);
+            s.Set("txtItemName", "Axe");
+            s.Set("txtItemStat10", "9");
+            s.Set("txtItemStat11", "175");
+            s.Pick("cboItemEffect", 3);
+            s.Set("txtItemEffectChance", "15");
+            s.Set("txtItemEffectArg1", "4");
+            s.Check("chkItemLoot6");
+            s.Click("btnInsert");
+            s.Open(0);
+            Assert.Equal(new[] { "Axe", "Sword" }, s.Rows("listBox", 2));
+            Assert.Equal("9", s.Get<TextBox>("txtItemStat10").Text);
+            Assert.Equal("175", s.Get<TextBox>("txtItemStat11").Text);
+            Assert.Equal(3, s.Get<ComboBox>("cboItemEffect").SelectedIndex);
+            Assert.Equal("15", s.Get<TextBox>("txtItemEffectChance").Text);
+            Assert.Equal("4", s.Get<TextBox>("txtItemEffectArg1").Text);
+            Assert.True(s.Get<CheckBox>("chkItemLoot6").Checked);
+
+            s.Set("txtItemName", "Bow");
+            s.Pick("cboItemType", (int)Global.ITEM_TYPE.RANGED_WEAPON);
+            s.Pick("cboItemDamageType", 5);
+            s.Click("btnAdd");
+            s.Open(2);
+            s.Click("btnReplace");
+            s.Open(2);
+            Assert.Equal(5, s.Get<ComboBox>("cboItemDamageType").SelectedIndex);
+            Assert.Equal(3, s.Get<ComboBox>("cboItemEffect").SelectedIndex);
+            Assert.Equal(0, s.Messages);
+        }
+    }
+
+    [Fact]
     public void CreatureLosesASpellAndAnAbilityAndHasAnItemReplaced()
     {
         using (var s = new EditorSession())
@@ -145,8 +184,6 @@ public class RuleTests
             s.Get<ListBox>("lstCreatureSpells").SelectedIndex = 0;
             s.Click("btnCreatureRemoveSpell");
             s.Tab("tabCreaturesEquippedItems");
-            s.Check("rdoCreaturesAmmo");
-            s.Check("rdoCreaturesWeapon");
             s.Pick("cboCreaturesItemBase", 0);
             s.Click("btnCreaturesAddItem");
             s.Get<ListBox>("lstCreaturesItemList").SelectedIndex = 0;
