@@ -27,8 +27,8 @@ namespace DataEditor
             else if (chkCreaturesHitLocationMiddle.Checked) { name += "Middle "; }
             else if (chkCreaturesHitLocationRear.Checked) { name += "Rear "; }
 
-            // SelectedIndex is -1 when no type is chosen, and indexing the array with it throws.
-            name += Global.HitLocationNames[cboCreaturesHitLocationType.SelectedIndex];
+            // The type name is added once a type is chosen; SelectedIndex is -1 until then.
+            if (cboCreaturesHitLocationType.SelectedIndex > -1) name += Global.HitLocationNames[cboCreaturesHitLocationType.SelectedIndex];
 
             this.txtCreaturesHitLocationName.Text = name;
        }
@@ -60,9 +60,7 @@ namespace DataEditor
 
        private void cboCreaturesHitLocationType_SelectedIndexChanged(object sender, System.EventArgs e)
        {
-           // Shows the bare type name without the direction words; the directions are added again
-           // the next time a checkbox changes.
-           this.txtCreaturesHitLocationName.Text = Global.HitLocationNames[this.cboCreaturesHitLocationType.SelectedIndex];
+           UpdateCreatureHitLocationName();
        }
 
        #endregion

@@ -47,6 +47,10 @@ namespace DataEditor
 
                 using (TextReader tr = new StreamReader("Data/items.txt"))
                 {
+                    loot_table_1.Clear();
+                    loot_table_2.Clear();
+                    loot_table_3.Clear();
+
                     //load each
                     for (int i = 0; i < 500; i++)
                     {
@@ -91,21 +95,20 @@ namespace DataEditor
                             item_list[i].Stat[j] = Convert.ToInt32(tr.ReadLine());
                         }
 
-                        loot_table_1.Clear();
-                        loot_table_2.Clear();
-                        loot_table_3.Clear();
-
                         // Ten loot slots are stored per item, even though only the first three
-                        // feed loot table files when saving.
+                        // feed loot table files, as SaveItemList fills them.
                         for (int j = 0; j < 10; j++)
                         {
                             item_list[i].loot_table[j].Exists = Convert.ToBoolean(tr.ReadLine());
                             item_list[i].loot_table[j].Entries = Convert.ToInt32(tr.ReadLine());
 
                             
-                            for (int k = 0; k < item_list[i].loot_table[j].Entries; k++)
+                            if (j < 3 && item_list[i].loot_table[j].Exists == true)
                             {
-                                loot_table_1.Add(i);
+                                for (int k = 0; k < item_list[i].loot_table[j].Entries; k++)
+                                {
+                                    (j == 0 ? loot_table_1 : j == 1 ? loot_table_2 : loot_table_3).Add(i);
+                                }
                             }
 
                         }

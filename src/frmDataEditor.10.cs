@@ -462,11 +462,10 @@ namespace DataEditor
             spell_list.Insert(listBox.SelectedIndex, spell);
 
             // Change all indexes
-            for (int i = 0; i < Global.SPELL_LIST_SIZE; i++)
+            for (int i = 0; i < spell_list.Count; i++)
             {
                 // Each spell's Index must equal its position in spell_list, so after an insert
-                // every later spell has moved one place and is renumbered. The loop runs over the
-                // first Global.SPELL_LIST_SIZE slots, not over spell_list.Count.
+                // every later spell has moved one place and is renumbered.
                 spell_list[i].Index = i;
             }
 

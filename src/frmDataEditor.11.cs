@@ -211,10 +211,9 @@ namespace DataEditor
             }
             
             // Inserting shifts every later entry up by one, so the loop renumbers Index to match
-            // list position. Inserting at 3 turns the old entry 3 into entry 4 with Index 4. Only
-            // the first ABILITY_LIST_SIZE entries are renumbered.
+            // list position. Inserting at 3 turns the old entry 3 into entry 4 with Index 4.
             ability_list.Insert(listBox.SelectedIndex, a);
-            for (int z = 0; z < Global.ABILITY_LIST_SIZE; z++)
+            for (int z = 0; z < ability_list.Count; z++)
                 ability_list[z].Index = z;
         }
         /// <summary>

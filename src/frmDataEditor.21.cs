@@ -321,8 +321,8 @@ namespace DataEditor
 
             if (listBox.SelectedIndex > -1)
             {
-                // A base combo index of -1 would throw here, before the -1 check below can run.
-                type = selectable_items[cboCreaturesItemBase.SelectedIndex];
+                // With no base item chosen the combo index is -1, which the check below turns into 0.
+                type = cboCreaturesItemBase.SelectedIndex > -1 ? selectable_items[cboCreaturesItemBase.SelectedIndex] : -1;
                 // Material is stored as the material combo index, not as a material list position.
                 material = cboCreaturesItemMaterial.SelectedIndex;
                 percent = 0;
@@ -406,8 +406,9 @@ namespace DataEditor
 
             if (listBox.SelectedIndex > -1 && lstCreaturesItemList.SelectedIndex > -1)
             {
-                type = selectable_items[cboCreaturesItemBase.SelectedIndex];
+                type = cboCreaturesItemBase.SelectedIndex > -1 ? selectable_items[cboCreaturesItemBase.SelectedIndex] : -1;
                 material = cboCreaturesItemMaterial.SelectedIndex;
+                if (type == -1) type = 0;
                 if (material == -1) material = 0;
 
                 temp = new Item(type, material, 0, 0, 0, 0, 0, -1, -1, false);

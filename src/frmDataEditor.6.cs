@@ -187,7 +187,14 @@ namespace DataEditor
                 {
                     if (String.Compare(creature_list[i].Name, Global.EMPTY_STRING) == 0)
                     {
-                        AddCreatureToList(i);
+                        try
+                        {
+                            AddCreatureToList(i);
+                        }
+                        catch (FormatException ex)
+                        {
+                            MessageBox.Show(ex.Message + " - Cannot add the creature");
+                        }
                         UpdateList();
                         break;
                     }
@@ -306,7 +313,14 @@ namespace DataEditor
             {
                 if (listBox.SelectedIndex > -1)
                 {
-                    InsertCreature();
+                    try
+                    {
+                        InsertCreature();
+                    }
+                    catch (FormatException ex)
+                    {
+                        MessageBox.Show(ex.Message + " - Cannot insert the creature");
+                    }
                     UpdateList();
                 }
                 else
@@ -548,6 +562,19 @@ namespace DataEditor
                     MessageBox.Show("Selected spell cannot be first item in the list.");
                 }
             }
+            else if (tabControl.SelectedTab == tabAbilities)
+            {
+                if (listBox.SelectedIndex > 0)
+                {
+                    ability_list.Reverse(listBox.SelectedIndex - 1, 2);
+                    UpdateList();
+                    listBox.SelectedIndex = listBox.SelectedIndex - 1;
+                }
+                else
+                {
+                    MessageBox.Show("Selected ability cannot be first item in the list.");
+                }
+            }
             else if (tabControl.SelectedTab == tabRecipes)
             {
                 if (listBox.SelectedIndex > 0)
@@ -567,12 +594,11 @@ namespace DataEditor
         {
             if (tabControl.SelectedTab == tabItems)
             {
-                if (listBox.SelectedIndex < item_editor.item_list.Count - 1)
+                if (listBox.SelectedIndex > -1 && listBox.SelectedIndex < item_editor.item_list.Count - 1)
                 {
                     // Reversing two entries from the selected index swaps it with the one below
-                    // it. This needs SelectedIndex + 1 to be inside the list, which the Count - 1
-                    // check ensures. A SelectedIndex of -1 also passes that check, and Reverse
-                    // then gets a negative start index.
+                    // it. This needs a selected row with SelectedIndex + 1 inside the list, which
+                    // the two checks ensure.
                     item_editor.item_list.Reverse(listBox.SelectedIndex, 2);
                     UpdateList();
                     listBox.SelectedIndex = listBox.SelectedIndex + 1;
@@ -588,7 +614,7 @@ namespace DataEditor
                 {
                     // 41 is the last index of the 42-entry plus list, so the swap below always has
                     // a partner entry.
-                    if (listBox.SelectedIndex < 41)
+                    if (listBox.SelectedIndex > -1 && listBox.SelectedIndex < 41)
                     {
                         enchant_editor.enchants_plus.Reverse(listBox.SelectedIndex, 2);
                         UpdateList();
@@ -602,7 +628,7 @@ namespace DataEditor
                 else if (rdoPreEnchant.Checked)
                 {
                     // 99 is the last index of the 100-entry pre list.
-                    if (listBox.SelectedIndex < 99)
+                    if (listBox.SelectedIndex > -1 && listBox.SelectedIndex < 99)
                     {
                         enchant_editor.enchants_pre.Reverse(listBox.SelectedIndex, 2);
                         UpdateList();
@@ -616,7 +642,7 @@ namespace DataEditor
                 else if (rdoPostEnchant.Checked)
                 {
                     // 99 is the last index of the 100-entry post list.
-                    if (listBox.SelectedIndex < 99)
+                    if (listBox.SelectedIndex > -1 && listBox.SelectedIndex < 99)
                     {
                         enchant_editor.enchants_post.Reverse(listBox.SelectedIndex, 2);
                         UpdateList();
@@ -632,7 +658,7 @@ namespace DataEditor
             {
                 // 49 is the last index of a 50-entry material list. The same bound is used for
                 // both the weapon and armor lists.
-                if (listBox.SelectedIndex < 49)
+                if (listBox.SelectedIndex > -1 && listBox.SelectedIndex < 49)
                 {
                     if (rdoMaterialWeapon.Checked)
                     {
@@ -654,7 +680,7 @@ namespace DataEditor
             }
             else if (tabControl.SelectedTab == tabRaces)
             {
-                if (listBox.SelectedIndex < race_list.Count - 1)
+                if (listBox.SelectedIndex > -1 && listBox.SelectedIndex < race_list.Count - 1)
                 {
                     race_list.Reverse(listBox.SelectedIndex, 2);
                     UpdateList();
@@ -667,7 +693,7 @@ namespace DataEditor
             }
             else if (tabControl.SelectedTab == tabCreatures)
             {
-                if (listBox.SelectedIndex < creature_list.Count - 1)
+                if (listBox.SelectedIndex > -1 && listBox.SelectedIndex < creature_list.Count - 1)
                 {
                     creature_list.Reverse(listBox.SelectedIndex, 2);
                     UpdateList();
@@ -680,7 +706,7 @@ namespace DataEditor
             }
             else if (tabControl.SelectedTab == tabTiles)
             {
-                if (listBox.SelectedIndex < tile_list.Count - 1)
+                if (listBox.SelectedIndex > -1 && listBox.SelectedIndex < tile_list.Count - 1)
                 {
                     tile_list.Reverse(listBox.SelectedIndex, 2);
                     UpdateList();
@@ -693,7 +719,7 @@ namespace DataEditor
             }
             else if (tabControl.SelectedTab == tabSpells)
             {
-                if (listBox.SelectedIndex < spell_list.Count - 1)
+                if (listBox.SelectedIndex > -1 && listBox.SelectedIndex < spell_list.Count - 1)
                 {
                     spell_list.Reverse(listBox.SelectedIndex, 2);
                     UpdateList();
@@ -704,9 +730,22 @@ namespace DataEditor
                     MessageBox.Show("Selected spell cannot be last item in the list.");
                 }
             }
+            else if (tabControl.SelectedTab == tabAbilities)
+            {
+                if (listBox.SelectedIndex > -1 && listBox.SelectedIndex < ability_list.Count - 1)
+                {
+                    ability_list.Reverse(listBox.SelectedIndex, 2);
+                    UpdateList();
+                    listBox.SelectedIndex = listBox.SelectedIndex + 1;
+                }
+                else
+                {
+                    MessageBox.Show("Selected ability cannot be last item in the list.");
+                }
+            }
             else if (tabControl.SelectedTab == tabRecipes)
             {
-                if (listBox.SelectedIndex < recipe_list.Count - 1)
+                if (listBox.SelectedIndex > -1 && listBox.SelectedIndex < recipe_list.Count - 1)
                 {
                     recipe_list.Reverse(listBox.SelectedIndex, 2);
                     UpdateList();
@@ -848,6 +887,32 @@ namespace DataEditor
                 else
                 {
                     MessageBox.Show("Select an item from the Spell List.");
+                }
+            }
+            else if (tabControl.SelectedTab == tabAbilities)
+            {
+                if (listBox.SelectedIndex > -1)
+                {
+                    ability_list.RemoveAt(listBox.SelectedIndex);
+                    ability_list.Add(new Ability());
+                    UpdateList();
+                }
+                else
+                {
+                    MessageBox.Show("Select an item from the Ability List.");
+                }
+            }
+            else if (tabControl.SelectedTab == tabRecipes)
+            {
+                if (listBox.SelectedIndex > -1)
+                {
+                    recipe_list.RemoveAt(listBox.SelectedIndex);
+                    recipe_list.Add(new Recipe());
+                    UpdateList();
+                }
+                else
+                {
+                    MessageBox.Show("Select an item from the Recipe List.");
                 }
             }
         }

@@ -98,7 +98,14 @@ namespace DataEditor
       {
         if (this.listBox.SelectedIndex > -1)
         {
-          this.AddCreatureToList(this.listBox.SelectedIndex);
+          try
+          {
+            this.AddCreatureToList(this.listBox.SelectedIndex);
+          }
+          catch (FormatException ex)
+          {
+            MessageBox.Show(ex.Message + " - Cannot replace the creature");
+          }
           this.UpdateList();
         }
         else
@@ -445,12 +452,12 @@ namespace DataEditor
 
     #region listbox
     /// <summary>
-    /// Loads the double-clicked entry into the active tab's fields. SelectedIndex is used as an
-    /// index without checking it, so a double-click on an empty part of the list box reaches the
-    /// lists with -1.
+    /// Loads the double-clicked entry into the active tab's fields. A double-click with no entry
+    /// selected loads nothing.
     /// </summary>
     private void listBox_MouseDoubleClick(object sender, MouseEventArgs e)
     {
+      if (this.listBox.SelectedIndex == -1) return;
       if (this.tabControl.SelectedTab == this.tabItems)
       {
         this.item_editor.SelectItem(this.listBox.SelectedIndex, this);
@@ -598,8 +605,6 @@ namespace DataEditor
     // add object to creature list
     private void AddCreatureToList(int index)
     {
-      this.creature_list[index].Name = this.txtCreatureName.Text;
-
       // Only the sprite's top-left corner can be edited. The frame is always 40 by 40, so X = 80
       // and Y = 40 read the cell from (80,40) to (120,80).
       Microsoft.Xna.Framework.Rectangle r = new Microsoft.Xna.Framework.Rectangle();
@@ -665,6 +670,10 @@ namespace DataEditor
         this.creature_list[index].CreatureImage = true;
       else
         this.creature_list[index].CreatureImage = false;
+
+      // The name is set last, so a number that fails to parse leaves the listed name, and a free
+      // slot's "empty", as they were.
+      this.creature_list[index].Name = this.txtCreatureName.Text;
     }
     #endregion
     #endregion

@@ -431,9 +431,8 @@ namespace DataEditor
             // The insert shifts every later item, so each stored Index is stale until renumbered
             // below.
             item_editor.item_list.Insert(listBox.SelectedIndex, tempItem);
-            // Renumbers the first 500 entries so Index matches list position again. The list must
-            // hold at least 500 items or the indexer throws. Entries past 500 are not renumbered.
-            for (int i = 0; i < 500; i++)
+            // Renumbers every entry so Index matches list position again.
+            for (int i = 0; i < item_editor.item_list.Count; i++)
             {
                 item_editor.item_list[i].Index = i;
             }

@@ -125,6 +125,8 @@ public class JobTests
             s.Set("txtRaceFlail", "3");
             s.Set("txtRaceMaxDmgMod", "2");
             s.Pick("cboRaceMinDmgLvl", 5);
+            s.Pick("cboRaceDdgLvl", 4);
+            s.Set("txtRaceBlkMod", "6");
             s.Set("txtRaceCrit", "47");
             s.Set("txtRaceCritMod", "3");
             s.Pick("cboRaceCritLvl", 8);
@@ -143,6 +145,8 @@ public class JobTests
             Assert.Equal("3", s.Get<TextBox>("txtRaceFlail").Text);
             Assert.Equal("2", s.Get<TextBox>("txtRaceMaxDmgMod").Text);
             Assert.Equal(5, s.Get<ComboBox>("cboRaceMinDmgLvl").SelectedIndex);
+            Assert.Equal(4, s.Get<ComboBox>("cboRaceDdgLvl").SelectedIndex);
+            Assert.Equal("6", s.Get<TextBox>("txtRaceBlkMod").Text);
             Assert.Equal("47", s.Get<TextBox>("txtRaceCrit").Text);
             Assert.Equal("3", s.Get<TextBox>("txtRaceCritMod").Text);
             Assert.Equal(8, s.Get<ComboBox>("cboRaceCritLvl").SelectedIndex);
@@ -187,6 +191,7 @@ public class JobTests
             s.Pick("cboCreaturesItemBase", 0);
             s.Click("btnCreaturesAddItem");
             s.Tab("tabCreaturesHitLocations");
+            s.Check("chkCreaturesHitLocationLeft");
             s.Pick("cboCreaturesHitLocationType", 1);
             s.Click("btnCreaturesAddHitLocation");
             s.Click("btnSave");
@@ -203,7 +208,7 @@ public class JobTests
             Assert.Equal(new[] { "Bash" }, s.Items("lstCreatureAbilities"));
             Assert.Equal(new[] { "Bolt" }, s.Items("lstCreatureSpells"));
             Assert.Equal(new[] { "Club" }, s.Items("lstCreaturesItemList"));
-            Assert.Equal(new[] { "Chest" }, s.Items("lstCreaturesHitLocations"));
+            Assert.Equal(new[] { "Left Chest" }, s.Items("lstCreaturesHitLocations"));
             Assert.Equal(0, s.Messages);
         }
     }

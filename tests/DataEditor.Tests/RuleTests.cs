@@ -35,6 +35,18 @@ public class RuleTests
             s.Click("btnMoveUp");
             Assert.Equal(1, s.Messages);
             Assert.Equal(new[] { "A", "B", "C" }, s.Rows("listBox", 3));
+
+            s.Tab("tabAbilities");
+            foreach (string name in new[] { "A", "B" })
+            {
+                s.Set("txtAbilitiesName", name);
+                s.Click("btnAdd");
+            }
+            s.List.SelectedIndex = 1;
+            s.Click("btnMoveUp");
+            Assert.Equal(new[] { "B", "A" }, s.Rows("listBox", 2));
+            s.Click("btnMoveDown");
+            Assert.Equal(new[] { "A", "B" }, s.Rows("listBox", 2));
         }
     }
 
@@ -47,6 +59,17 @@ public class RuleTests
             s.Click("btnRemove");
             Assert.Equal(new[] { "B", "C", "empty" }, s.Rows("listBox", 3));
             Assert.Equal(Global.RACE_LIST_SIZE, s.List.Items.Count);
+
+            foreach (string[] tab in new[] { new[] { "tabAbilities", "txtAbilitiesName" }, new[] { "tabRecipes", "txtRecipeName" } })
+            {
+                s.Tab(tab[0]);
+                s.Set(tab[1], "A");
+                s.Click("btnAdd");
+                s.List.SelectedIndex = 0;
+                s.Click("btnRemove");
+                Assert.Equal("empty", s.List.Items[0]);
+            }
+            Assert.Equal(Global.RECIPE_LIST_SIZE, s.List.Items.Count);
         }
     }
 
@@ -59,6 +82,16 @@ public class RuleTests
             s.List.SelectedIndex = 1;
             s.Click("btnInsert");
             Assert.Equal(new[] { "A", "X", "B", "empty" }, s.Rows("listBox", 4));
+
+            s.Tab("tabSpells");
+            s.List.SelectedIndex = 0;
+            s.Click("btnInsert");
+            Assert.Equal(Global.SPELL_LIST_SIZE, s.Form.spell_list[Global.SPELL_LIST_SIZE].Index);
+            s.Tab("tabCreatures");
+            s.Set("txtCreatureCrit", "7");
+            s.List.SelectedIndex = 0;
+            s.Click("btnInsert");
+            Assert.Equal(7, s.Form.creature_list[0].StatMax[(int)Global.STAT.CRIT]);
         }
     }
 
@@ -89,7 +122,9 @@ public class RuleTests
             s.Click("btnReplace");
             s.Click("btnInsert");
             s.Click("btnRemove");
-            Assert.Equal(3, s.Messages);
+            s.Click("btnMoveDown");
+            s.Open(-1);
+            Assert.Equal(4, s.Messages);
             Assert.Equal(new[] { "A", "empty" }, s.Rows("listBox", 2));
             Assert.Equal(Global.RACE_LIST_SIZE, s.List.Items.Count);
 
@@ -105,7 +140,12 @@ public class RuleTests
             s.Click("btnCreatureAddSpell");
             Assert.Empty(s.Form.creature_list[0].abilities);
             Assert.Empty(s.Form.creature_list[0].spells);
-            Assert.Equal(3, s.Messages);
+            Assert.Equal(4, s.Messages);
+
+            s.Tab("tabItems");
+            s.List.SelectedIndex = -1;
+            s.Click("btnMoveDown");
+            Assert.Equal(5, s.Messages);
         }
     }
 
@@ -172,6 +212,11 @@ public class RuleTests
             s.Set("txtCreatureName", "Goblin");
             s.Click("btnAdd");
             s.Open(0);
+            s.Set("txtCreatureName", "Orc");
+            s.Set("txtCreatureHP", "");
+            s.Click("btnReplace");
+            Assert.Equal("Goblin", s.List.Items[0]);
+            Assert.Equal(1, s.Messages);
             s.Click("btnCreatureAddAbility");
             s.Get<ListBox>("lstCreatureAbilities").SelectedIndex = 0;
             s.Click("btnCreatureRemoveAbility");
@@ -184,20 +229,24 @@ public class RuleTests
             s.Get<ListBox>("lstCreatureSpells").SelectedIndex = 0;
             s.Click("btnCreatureRemoveSpell");
             s.Tab("tabCreaturesEquippedItems");
-            s.Pick("cboCreaturesItemBase", 0);
             s.Click("btnCreaturesAddItem");
+            Assert.Equal(new[] { "Club" }, s.Items("lstCreaturesItemList"));
             s.Get<ListBox>("lstCreaturesItemList").SelectedIndex = 0;
             s.Pick("cboCreaturesItemBase", 1);
             s.Click("btnCreaturesItemReplace");
             Assert.Equal(new[] { "Axe" }, s.Items("lstCreaturesItemList"));
+            s.Check("rdoCreaturesAmmo");
+            s.Check("rdoCreaturesWeapon");
+            s.Get<ListBox>("lstCreaturesItemList").SelectedIndex = 0;
+            s.Click("btnCreaturesItemReplace");
 
             s.Click("btnSave");
             s.Click("btnLoad");
             s.Open(0);
             Assert.Empty(s.Items("lstCreatureAbilities"));
             Assert.Equal(new[] { "Ice" }, s.Items("lstCreatureSpells"));
-            Assert.Equal(new[] { "Axe" }, s.Items("lstCreaturesItemList"));
-            Assert.Equal(0, s.Messages);
+            Assert.Equal(new[] { "Club" }, s.Items("lstCreaturesItemList"));
+            Assert.Equal(1, s.Messages);
         }
     }
 
