@@ -35,6 +35,10 @@ public sealed class EditorSession : IDisposable
     public void Start()
     {
         if (Form != null) { Form.Close(); Form.Dispose(); }
+        // Debian's Mono 6.8 can crash in a collection that meets the controls of earlier forms
+        // while it builds a new one; collecting and finalizing them first avoids that.
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
         Environment.CurrentDirectory = Folder;
         DismissingMessages(() => { Form = new frmDataEditor(); Form.Show(); });
     }
