@@ -584,8 +584,8 @@ namespace DataEditor
 
                 form.FindControl("lblItemEffect").Visible = true;
                 form.FindControl("lblItemEffect").Enabled = true;
-                ((ComboBox)form.FindControl("cboItemEffect")).Visible = true;
-                ((ComboBox)form.FindControl("cboItemEffect")).Enabled = true;
+                form.FindControl("cboItemEffect").Visible = true;
+                form.FindControl("cboItemEffect").Enabled = true;
 
                 // All argument labels, text boxes and combos are hidden and disabled at this
                 // point. The code below fills them with values, but nothing in this method makes
@@ -607,16 +607,16 @@ namespace DataEditor
                 form.FindControl("txtItemEffectArg5").Enabled = false;
                 form.FindControl("txtItemEffectArg5").Visible = false;
 
-                ((ComboBox)form.FindControl("cboItemEffectArg1")).Enabled = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg1")).Visible = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg2")).Enabled = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg2")).Visible = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg3")).Enabled = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg3")).Visible = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg4")).Enabled = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg4")).Visible = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg5")).Enabled = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg5")).Visible = false;
+                form.FindControl("cboItemEffectArg1").Enabled = false;
+                form.FindControl("cboItemEffectArg1").Visible = false;
+                form.FindControl("cboItemEffectArg2").Enabled = false;
+                form.FindControl("cboItemEffectArg2").Visible = false;
+                form.FindControl("cboItemEffectArg3").Enabled = false;
+                form.FindControl("cboItemEffectArg3").Visible = false;
+                form.FindControl("cboItemEffectArg4").Enabled = false;
+                form.FindControl("cboItemEffectArg4").Visible = false;
+                form.FindControl("cboItemEffectArg5").Enabled = false;
+                form.FindControl("cboItemEffectArg5").Visible = false;
 
 
 
@@ -678,8 +678,8 @@ namespace DataEditor
 
                 form.FindControl("lblItemEffect").Visible = false;
                 form.FindControl("lblItemEffect").Enabled = false;
-                ((ComboBox)form.FindControl("cboItemEffect")).Visible = false;
-                ((ComboBox)form.FindControl("cboItemEffect")).Enabled = false;
+                form.FindControl("cboItemEffect").Visible = false;
+                form.FindControl("cboItemEffect").Enabled = false;
 
                 form.FindControl("lblItemEffectArg1").Visible = false;
                 form.FindControl("lblItemEffectArg2").Visible = false;
@@ -698,16 +698,16 @@ namespace DataEditor
                 form.FindControl("txtItemEffectArg5").Enabled = false;
                 form.FindControl("txtItemEffectArg5").Visible = false;
 
-                ((ComboBox)form.FindControl("cboItemEffectArg1")).Enabled = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg1")).Visible = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg2")).Enabled = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg2")).Visible = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg3")).Enabled = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg3")).Visible = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg4")).Enabled = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg4")).Visible = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg5")).Enabled = false;
-                ((ComboBox)form.FindControl("cboItemEffectArg5")).Visible = false;
+                form.FindControl("cboItemEffectArg1").Enabled = false;
+                form.FindControl("cboItemEffectArg1").Visible = false;
+                form.FindControl("cboItemEffectArg2").Enabled = false;
+                form.FindControl("cboItemEffectArg2").Visible = false;
+                form.FindControl("cboItemEffectArg3").Enabled = false;
+                form.FindControl("cboItemEffectArg3").Visible = false;
+                form.FindControl("cboItemEffectArg4").Enabled = false;
+                form.FindControl("cboItemEffectArg4").Visible = false;
+                form.FindControl("cboItemEffectArg5").Enabled = false;
+                form.FindControl("cboItemEffectArg5").Visible = false;
             }
 
             

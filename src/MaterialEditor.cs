@@ -50,8 +50,7 @@ namespace DataEditor
 
             // Copies the colour shown on panel11 so the swatch and the stored material stay in
             // step.
-            Microsoft.Xna.Framework.Color tempColor = new Microsoft.Xna.Framework.Color(form.FindControl("panel11").BackColor.R, form.FindControl("panel11").BackColor.G, form.FindControl("panel11").BackColor.B, form.FindControl("panel11").BackColor.A);
-            list[index].MatColor = tempColor;
+            list[index].MatColor = new Microsoft.Xna.Framework.Color(form.FindControl("panel11").BackColor.R, form.FindControl("panel11").BackColor.G, form.FindControl("panel11").BackColor.B, form.FindControl("panel11").BackColor.A);
         }
 
         public void InsertMaterial(List<Material> list, frmDataEditor form)

@@ -188,8 +188,7 @@ namespace DataEditor
             else tile_list[index].Cuttable = false;
             // Copies the WinForms panel colour into an XNA colour channel by channel, alpha
             // included.
-            XNAColor MiniMapColor = new XNAColor((int)pnlTileColor.BackColor.R, (int)pnlTileColor.BackColor.G, (int)pnlTileColor.BackColor.B, (int)pnlTileColor.BackColor.A);
-            tile_list[index].MiniMapColor = MiniMapColor;
+            tile_list[index].MiniMapColor = new XNAColor(pnlTileColor.BackColor.R, pnlTileColor.BackColor.G, pnlTileColor.BackColor.B, pnlTileColor.BackColor.A);
             // Starts at 1 because slot index itself was filled above. Each follower is offset by i
             // from the first tile.
             for (int i = 1; i < tile_list[index].GroupSize; i++)
@@ -261,8 +260,7 @@ namespace DataEditor
             else tile_list[index].Gatherable = false;
             if (chkTileCuttable.Checked == true) tile_list[index].Cuttable = true;
             else tile_list[index].Cuttable = false;
-            XNAColor MiniMapColor = new XNAColor((int)pnlTileColor.BackColor.R, (int)pnlTileColor.BackColor.G, (int)pnlTileColor.BackColor.B, (int)pnlTileColor.BackColor.A);
-            tile_list[index].MiniMapColor = MiniMapColor;
+            tile_list[index].MiniMapColor = new XNAColor(pnlTileColor.BackColor.R, pnlTileColor.BackColor.G, pnlTileColor.BackColor.B, pnlTileColor.BackColor.A);
         }
         #endregion Tile
         #region Creature

@@ -557,7 +557,7 @@ namespace DataEditor
 			this.chkCreaturesHitLocationRight = new System.Windows.Forms.CheckBox();
 			this.chkCreaturesHitLocationLeft = new System.Windows.Forms.CheckBox();
 			this.label265 = new System.Windows.Forms.Label();
-			this.textBox1 = new System.Windows.Forms.TextBox();
+			this.txtCreaturesHitLocationHitChance = new System.Windows.Forms.TextBox();
 			this.txtCreaturesHitLocationName = new System.Windows.Forms.TextBox();
 			this.label266 = new System.Windows.Forms.Label();
 			this.label268 = new System.Windows.Forms.Label();

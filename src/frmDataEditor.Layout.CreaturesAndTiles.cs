@@ -72,13 +72,13 @@ namespace DataEditor
             this.label265.TabIndex = 17;
             this.label265.Text = "Hit Chance";
             // 
-            // textBox1
+            // txtCreaturesHitLocationHitChance
             // 
-            this.textBox1.Enabled = false;
-            this.textBox1.Location = new System.Drawing.Point(85, 278);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(100, 20);
-            this.textBox1.TabIndex = 16;
+            this.txtCreaturesHitLocationHitChance.Enabled = false;
+            this.txtCreaturesHitLocationHitChance.Location = new System.Drawing.Point(85, 278);
+            this.txtCreaturesHitLocationHitChance.Name = "txtCreaturesHitLocationHitChance";
+            this.txtCreaturesHitLocationHitChance.Size = new System.Drawing.Size(100, 20);
+            this.txtCreaturesHitLocationHitChance.TabIndex = 16;
             // 
             // txtCreaturesHitLocationName
             // 

@@ -1519,7 +1519,7 @@ namespace DataEditor
             this.tabCreaturesHitLocations.Controls.Add(this.chkCreaturesHitLocationRight);
             this.tabCreaturesHitLocations.Controls.Add(this.chkCreaturesHitLocationLeft);
             this.tabCreaturesHitLocations.Controls.Add(this.label265);
-            this.tabCreaturesHitLocations.Controls.Add(this.textBox1);
+            this.tabCreaturesHitLocations.Controls.Add(this.txtCreaturesHitLocationHitChance);
             this.tabCreaturesHitLocations.Controls.Add(this.txtCreaturesHitLocationName);
             this.tabCreaturesHitLocations.Controls.Add(this.label266);
             this.tabCreaturesHitLocations.Controls.Add(this.label268);

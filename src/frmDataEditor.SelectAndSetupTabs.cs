@@ -299,10 +299,10 @@ namespace DataEditor
                 chkTileGatherable.Checked = tile_list[listBox.SelectedIndex].Gatherable;
                 chkTileCuttable.Checked = tile_list[listBox.SelectedIndex].Cuttable;
 
-                // The XNA colour channels are bytes, so each cast gives a value from 0 to 255,
+                // The XNA colour channels are bytes, so each gives a value from 0 to 255,
                 // which FromArgb accepts without throwing. For example, A 255, R 0, G 128, B 0
                 // becomes an opaque mid green swatch.
-                pnlTileColor.BackColor = System.Drawing.Color.FromArgb((int)tile_list[listBox.SelectedIndex].MiniMapColor.A, (int)tile_list[listBox.SelectedIndex].MiniMapColor.R, (int)tile_list[listBox.SelectedIndex].MiniMapColor.G, (int)tile_list[listBox.SelectedIndex].MiniMapColor.B);
+                pnlTileColor.BackColor = System.Drawing.Color.FromArgb(tile_list[listBox.SelectedIndex].MiniMapColor.A, tile_list[listBox.SelectedIndex].MiniMapColor.R, tile_list[listBox.SelectedIndex].MiniMapColor.G, tile_list[listBox.SelectedIndex].MiniMapColor.B);
             }
         }
 

@@ -1012,7 +1012,7 @@ namespace DataEditor
         private CheckBox chkRaceShort;
         private TabPage tabCreaturesHitLocations;
         private Label label265;
-        private TextBox textBox1;
+        private TextBox txtCreaturesHitLocationHitChance;
         private TextBox txtCreaturesHitLocationName;
         private Label label266;
         private Label label268;
