@@ -418,15 +418,15 @@ namespace DataEditor
 				// tables must be changed together. The value saved comes from this table, not from
 				// the text box, and a type outside 0 to 8, including -1 when nothing is picked,
 				// leaves hit_chance at its default.
-				if (hit_loc.type == 0) hit_loc.hit_chance=10;
-				else if (hit_loc.type == 1) hit_loc.hit_chance=40;
-				else if (hit_loc.type == 2) hit_loc.hit_chance=15;
-				else if (hit_loc.type == 3) hit_loc.hit_chance=20;
-				else if (hit_loc.type == 4) hit_loc.hit_chance=25;
-				else if (hit_loc.type == 5) hit_loc.hit_chance=20;
-				else if (hit_loc.type == 6) hit_loc.hit_chance=10;
-				else if (hit_loc.type == 7) hit_loc.hit_chance=10;
-				else if (hit_loc.type == 8) hit_loc.hit_chance=25;
+				if (hit_loc.type == (int)Global.HIT_LOCATION_TYPE.HEAD) hit_loc.hit_chance=10;
+				else if (hit_loc.type == (int)Global.HIT_LOCATION_TYPE.CHEST) hit_loc.hit_chance=40;
+				else if (hit_loc.type == (int)Global.HIT_LOCATION_TYPE.ARMS) hit_loc.hit_chance=15;
+				else if (hit_loc.type == (int)Global.HIT_LOCATION_TYPE.LEGS) hit_loc.hit_chance=20;
+				else if (hit_loc.type == (int)Global.HIT_LOCATION_TYPE.TAIL) hit_loc.hit_chance=25;
+				else if (hit_loc.type == (int)Global.HIT_LOCATION_TYPE.WINGS) hit_loc.hit_chance=20;
+				else if (hit_loc.type == (int)Global.HIT_LOCATION_TYPE.HANDS) hit_loc.hit_chance=10;
+				else if (hit_loc.type == (int)Global.HIT_LOCATION_TYPE.FEET) hit_loc.hit_chance=10;
+				else if (hit_loc.type == (int)Global.HIT_LOCATION_TYPE.GROIN) hit_loc.hit_chance=25;
 
 				// The list box is rebuilt afterwards so its rows stay in the same order as
 				// hit_locations.
@@ -466,31 +466,31 @@ namespace DataEditor
 		/// </summary>
 		private void cboRaceLocationType_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (cboRaceLocationType.SelectedIndex == 0) {
+			if (cboRaceLocationType.SelectedIndex == (int)Global.HIT_LOCATION_TYPE.HEAD) {
 				txtRaceLocationName.Text="Head";
 				txtRaceLocationHitChance.Text="10%";
-			} else if (cboRaceLocationType.SelectedIndex == 1) {
+			} else if (cboRaceLocationType.SelectedIndex == (int)Global.HIT_LOCATION_TYPE.CHEST) {
 				txtRaceLocationName.Text="Torso";
 				txtRaceLocationHitChance.Text="40%";
-			} else if (cboRaceLocationType.SelectedIndex == 2) {
+			} else if (cboRaceLocationType.SelectedIndex == (int)Global.HIT_LOCATION_TYPE.ARMS) {
 				txtRaceLocationName.Text="Arm";
 				txtRaceLocationHitChance.Text="15%";
-			} else if (cboRaceLocationType.SelectedIndex == 3) {
+			} else if (cboRaceLocationType.SelectedIndex == (int)Global.HIT_LOCATION_TYPE.LEGS) {
 				txtRaceLocationName.Text="Leg";
 				txtRaceLocationHitChance.Text="20%";
-			} else if (cboRaceLocationType.SelectedIndex == 4) {
+			} else if (cboRaceLocationType.SelectedIndex == (int)Global.HIT_LOCATION_TYPE.TAIL) {
 				txtRaceLocationName.Text="Tail";
 				txtRaceLocationHitChance.Text="25%";
-			} else if (cboRaceLocationType.SelectedIndex == 5) {
+			} else if (cboRaceLocationType.SelectedIndex == (int)Global.HIT_LOCATION_TYPE.WINGS) {
 				txtRaceLocationName.Text="Wing";
 				txtRaceLocationHitChance.Text="20%";
-			} else if (cboRaceLocationType.SelectedIndex == 6) {
+			} else if (cboRaceLocationType.SelectedIndex == (int)Global.HIT_LOCATION_TYPE.HANDS) {
 				txtRaceLocationName.Text="Hand";
 				txtRaceLocationHitChance.Text="10%";
-			} else if (cboRaceLocationType.SelectedIndex == 7) {
+			} else if (cboRaceLocationType.SelectedIndex == (int)Global.HIT_LOCATION_TYPE.FEET) {
 				txtRaceLocationName.Text="Foot";
 				txtRaceLocationHitChance.Text="10%";
-			} else if (cboRaceLocationType.SelectedIndex == 8) {
+			} else if (cboRaceLocationType.SelectedIndex == (int)Global.HIT_LOCATION_TYPE.GROIN) {
 				txtRaceLocationName.Text="Lower Body";
 				txtRaceLocationHitChance.Text="25%";
 			}
