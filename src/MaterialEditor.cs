@@ -48,9 +48,9 @@ namespace DataEditor
             list[index].StatMod[4] = Convert.ToInt32(form.FindControl("txtMaterialStat5").Text);
             list[index].StatMod[5] = Convert.ToInt32(form.FindControl("txtMaterialStat6").Text);
 
-            // Copies the colour shown on panel11 so the swatch and the stored material stay in
-            // step.
-            list[index].MatColor = new Microsoft.Xna.Framework.Color(form.FindControl("panel11").BackColor.R, form.FindControl("panel11").BackColor.G, form.FindControl("panel11").BackColor.B, form.FindControl("panel11").BackColor.A);
+            // Copies the colour shown on pnlMaterialColor so the swatch and the stored material stay
+            // in step.
+            list[index].MatColor = new Microsoft.Xna.Framework.Color(form.FindControl("pnlMaterialColor").BackColor.R, form.FindControl("pnlMaterialColor").BackColor.G, form.FindControl("pnlMaterialColor").BackColor.B, form.FindControl("pnlMaterialColor").BackColor.A);
         }
 
         public void InsertMaterial(List<Material> list, frmDataEditor form)
@@ -70,7 +70,7 @@ namespace DataEditor
             temp.StatMod[4] = Convert.ToInt32(form.FindControl("txtMaterialStat5").Text);
             temp.StatMod[5] = Convert.ToInt32(form.FindControl("txtMaterialStat6").Text);
 
-            temp.MatColor = new Microsoft.Xna.Framework.Color(form.FindControl("panel11").BackColor.R, form.FindControl("panel11").BackColor.G, form.FindControl("panel11").BackColor.B, form.FindControl("panel11").BackColor.A);
+            temp.MatColor = new Microsoft.Xna.Framework.Color(form.FindControl("pnlMaterialColor").BackColor.R, form.FindControl("pnlMaterialColor").BackColor.G, form.FindControl("pnlMaterialColor").BackColor.B, form.FindControl("pnlMaterialColor").BackColor.A);
 
             // The new material goes before the selected row. With no selection SelectedIndex is -1
             // and Insert throws. Each insert lengthens the list past 50, and only the first 50 are
@@ -98,7 +98,7 @@ namespace DataEditor
 
                 // System.Drawing takes alpha first; the XNA colour stores A, R, G and B
                 // separately, so the channels are reordered here.
-                form.FindControl("panel11").BackColor = System.Drawing.Color.FromArgb(list[index].MatColor.A, list[index].MatColor.R, list[index].MatColor.G, list[index].MatColor.B);
+                form.FindControl("pnlMaterialColor").BackColor = System.Drawing.Color.FromArgb(list[index].MatColor.A, list[index].MatColor.R, list[index].MatColor.G, list[index].MatColor.B);
             }
         }
 

@@ -202,7 +202,7 @@ namespace DataEditor
 			this.label158 = new System.Windows.Forms.Label();
 			this.panel12 = new System.Windows.Forms.Panel();
 			this.btnMaterialColor = new System.Windows.Forms.Button();
-			this.panel11 = new System.Windows.Forms.Panel();
+			this.pnlMaterialColor = new System.Windows.Forms.Panel();
 			this.rdoMaterialWeapon = new System.Windows.Forms.RadioButton();
 			this.rdoMaterialArmor = new System.Windows.Forms.RadioButton();
 			this.tabRaces = new System.Windows.Forms.TabPage();

@@ -583,7 +583,7 @@ namespace DataEditor {
             // 
             panel12.BorderStyle = BorderStyle.FixedSingle;
             panel12.Controls.Add(btnMaterialColor);
-            panel12.Controls.Add(panel11);
+            panel12.Controls.Add(pnlMaterialColor);
             panel12.Controls.Add(rdoMaterialWeapon);
             panel12.Controls.Add(rdoMaterialArmor);
             panel12.Location = new Point(218, 51);
@@ -601,14 +601,14 @@ namespace DataEditor {
             btnMaterialColor.UseVisualStyleBackColor = true;
             btnMaterialColor.Click += new System.EventHandler(btnMaterialColor_Click);
             // 
-            // panel11
+            // pnlMaterialColor
             // 
-            panel11.BackColor = Color.Black;
-            panel11.BorderStyle = BorderStyle.FixedSingle;
-            panel11.Location = new Point(254, 8);
-            panel11.Name = "panel11";
-            panel11.Size = new Size(40, 40);
-            panel11.TabIndex = 26;
+            pnlMaterialColor.BackColor = Color.Black;
+            pnlMaterialColor.BorderStyle = BorderStyle.FixedSingle;
+            pnlMaterialColor.Location = new Point(254, 8);
+            pnlMaterialColor.Name = "pnlMaterialColor";
+            pnlMaterialColor.Size = new Size(40, 40);
+            pnlMaterialColor.TabIndex = 26;
             // 
             // rdoMaterialWeapon
             // 

@@ -706,7 +706,7 @@ namespace DataEditor
             // The chosen color is only used when the dialog returns OK; cancelling leaves the
             // preview color unchanged.
             if (dlgColor.ShowDialog() == DialogResult.OK)
-                panel11.BackColor = dlgColor.Color;
+                pnlMaterialColor.BackColor = dlgColor.Color;
         }
 
         /// <summary>

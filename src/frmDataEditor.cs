@@ -409,7 +409,7 @@ namespace DataEditor
         /// </summary>
         private RadioButton rdoMaterialArmor;
         private RadioButton rdoMaterialWeapon;
-        private Panel panel11;
+        private Panel pnlMaterialColor;
         private Panel panel14;
         private Panel panel13;
         private Panel panel12;

@@ -100,7 +100,7 @@ public class JobTests
             s.Tab("tabMaterials");
             s.Set("txtMaterialName", "Iron");
             s.Set("txtMaterialStat3", "6");
-            s.Get<Panel>("panel11").BackColor = Color.FromArgb(255, 10, 20, 30);
+            s.Get<Panel>("pnlMaterialColor").BackColor = Color.FromArgb(255, 10, 20, 30);
             s.Click("btnAdd");
             s.Click("btnSave");
 
@@ -109,7 +109,7 @@ public class JobTests
             s.Open(0);
             Assert.Equal("Iron", s.Get<TextBox>("txtMaterialName").Text);
             Assert.Equal("6", s.Get<TextBox>("txtMaterialStat3").Text);
-            Assert.Equal(Color.FromArgb(255, 10, 20, 30).ToArgb(), s.Get<Panel>("panel11").BackColor.ToArgb());
+            Assert.Equal(Color.FromArgb(255, 10, 20, 30).ToArgb(), s.Get<Panel>("pnlMaterialColor").BackColor.ToArgb());
             Assert.Equal(0, s.Messages);
         }
     }
